@@ -1,0 +1,6 @@
+namespace _840HXL_Controller
+{
+    class CommandSetOutStatus
+    {
+    }
+}
