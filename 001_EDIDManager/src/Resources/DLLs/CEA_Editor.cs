@@ -269,6 +269,15 @@ namespace EDIDManager
             return check_sum;
         }
 
+        public enum DataBlocks
+        {
+            Audio_data_block = 1,
+            Video_data_block = 2,
+            Vendor_data_block = 3,
+            Speaker_data_block = 4,
+            Extended_Tag_Code = 7
+        }
+
         public class Extension_Header
         {
             private byte[] data = new byte[4];

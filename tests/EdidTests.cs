@@ -1,0 +1,149 @@
+using System.Linq;
+using EDIDManager;
+using Xunit;
+
+namespace _840HXL_Controller.Tests
+{
+    public class EdidTests
+    {
+        // 1920x1080i60: 74.25 MHz, H 1920 + 280 (front 88, sync 44), V 540 + 22 (front 2, sync 5) a field, interlaced
+        internal static readonly byte[] Timing1080i =
+        {
+            0x01, 0x1D, 0x80, 0x18, 0x71, 0x1C, 0x16, 0x20, 0x58, 0x2C, 0x25, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x9E
+        };
+
+        private static byte Sum(byte[] bytes)
+        {
+            return (byte)bytes.Sum(b => b);
+        }
+
+        private static byte[] MakeEdid()
+        {
+            byte[] edid = new byte[128];
+            new byte[] { 0x00, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0x00 }.CopyTo(edid, 0);
+            edid[8] = 0x04;   // "ABC"
+            edid[9] = 0x43;
+            edid[10] = 0x40;  // product code 0x0840
+            edid[11] = 0x08;
+            edid[12] = 0x39;  // serial 12345
+            edid[13] = 0x30;
+            edid[16] = 12;    // week
+            edid[17] = 26;    // 2016
+            edid[18] = 1;
+            edid[19] = 3;
+            Timing1080i.CopyTo(edid, 54);
+            edid[127] = (byte)(256 - Sum(edid));
+            return edid;
+        }
+
+        [Fact]
+        public void EdidEditorReadsTheFieldsOfAValidBlock()
+        {
+            EDID_Editor editor = new EDID_Editor(MakeEdid());
+            EDID_Editor.Vendor_Product_Identification vendor = editor.GetVendorProductIdentification();
+
+            Assert.True(editor.IsHeaderValid());
+            Assert.Equal("ABC", vendor.GetManufacturerName());
+            Assert.Equal("0840", vendor.GetProductCode());
+            Assert.Equal("12345", vendor.GetSerialNo());
+            Assert.Equal("12", vendor.GetWeek());
+            Assert.Equal("2016", vendor.GetYear());
+            Assert.Equal("1920", editor.GetDetailedTiming1().GetHorizontalAddressableVideo());
+            Assert.True(editor.GetDetailedTiming1().IsInterlaced());
+        }
+
+        [Fact]
+        public void EdidEditorRefusesABadHeader()
+        {
+            byte[] edid = MakeEdid();
+            edid[3] = 0x00;
+
+            Assert.False(new EDID_Editor(edid).IsHeaderValid());
+        }
+
+        [Fact]
+        public void GetEdidEditorWritesAValidChecksumAfterAnEdit()
+        {
+            EDID_Editor editor = new EDID_Editor(MakeEdid());
+            editor.GetVendorProductIdentification().SetManufacturerName("KRM");
+            byte[] output = new byte[128];
+
+            editor.GetEDIDEditor(ref output);
+
+            Assert.Equal(0, Sum(output));
+            Assert.Equal("KRM", new EDID_Editor(output).GetVendorProductIdentification().GetManufacturerName());
+        }
+
+        private static byte[] MakeCea()
+        {
+            byte[] cea = new byte[128];
+            byte[] blocks =
+            {
+                0x23, 0x09, 0x07, 0x07,                   // audio: LPCM 2 ch
+                0x42, 0x10, 0x05,                         // video: VIC 16 (native), VIC 5
+                0x65, 0x03, 0x0C, 0x00, 0x10, 0x00,       // vendor: HDMI, 1.0.0.0
+                0x83, 0x01, 0x00, 0x00,                   // speaker: FL/FR
+                0xE2, 0x00, 0x0F                          // extended tag: video capability
+            };
+            cea[0] = 0x02;
+            cea[1] = 0x03;
+            cea[2] = (byte)(4 + blocks.Length);
+            cea[3] = 0xF0;
+            blocks.CopyTo(cea, 4);
+            Timing1080i.CopyTo(cea, cea[2]);
+            Timing1080i.CopyTo(cea, cea[2] + 18);
+            cea[127] = (byte)(256 - Sum(cea));
+            return cea;
+        }
+
+        [Fact]
+        public void CeaEditorCountsEachKindOfBlockAndWritesItBack()
+        {
+            byte[] cea = MakeCea();
+            CEA_Editor editor = new CEA_Editor(cea);
+
+            Assert.Equal(1, editor.GetNumAudioDataBlocks());
+            Assert.Equal(1, editor.GetNumVideoDataBlocks());
+            Assert.Equal(1, editor.GetNumVendorDataBlocks());
+            Assert.Equal(1, editor.GetNumSpeakerDataBlocks());
+            Assert.Equal(1, editor.GetNumExtendedDataBlocks());
+            Assert.Equal(2, editor.GetNumDetailedDataBlocks());
+
+            byte[] output = new byte[256];
+            editor.GetCEAEditor(ref output, 1);
+
+            Assert.Equal(cea, output.Skip(128).ToArray());
+            Assert.Equal(0, Sum(output.Skip(128).ToArray()));
+        }
+
+        [Fact]
+        public void DetailedTimingReadsAKnownTimingAndWritesItBackUnchanged()
+        {
+            CEA_Editor.Detailed_Timing read = new CEA_Editor.Detailed_Timing(Timing1080i, 0);
+            Assert.Equal("74250", read.GetPixelClock());
+            Assert.Equal("1920", read.GetHorizontalAddressableVideo());
+            Assert.Equal("280", read.GetHorizontalBlanking());
+            Assert.Equal("540", read.GetVerticalAddressableVideo());
+            Assert.Equal("22", read.GetVerticalBlanking());
+            Assert.True(read.IsInterlaced());
+
+            CEA_Editor.Detailed_Timing written = new CEA_Editor.Detailed_Timing();
+            written.SetPixelClock(read.GetPixelClock());
+            written.SetHorizontalAddressableVideo(read.GetHorizontalAddressableVideo());
+            written.SetHorizontalBlanking(read.GetHorizontalBlanking());
+            written.SetVerticalAddressableVideo(read.GetVerticalAddressableVideo());
+            written.SetVerticalBlanking(read.GetVerticalBlanking());
+            written.SetHorizontalFrontPorch(read.GetHorizontalFrontPorch());
+            written.SetHorizontalSyncPulse(read.GetHorizontalSyncPulse());
+            written.SetVerticalFrontPorch(read.GetVerticalFrontPorch());
+            written.SetVerticalSyncPulse(read.GetVerticalSyncPulse());
+            written.SetInterlaced(read.IsInterlaced());
+            written.SetSyncSignalDefinitions(read.GetSyncSignalDefinitions());
+            byte[] output = new byte[18];
+            int at = 0;
+            written.SetDetailedTiming(ref output, ref at);
+
+            Assert.Equal(Timing1080i, output);
+        }
+    }
+}
