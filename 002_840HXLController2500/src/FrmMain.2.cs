@@ -4,6 +4,7 @@ using KMain;
 using EDIDManager;
 using _840HXL_Controller.Properties;
 using System.Linq;
+using KControls = KMain.KControls;
 
 namespace _840HXL_Controller
 {
@@ -416,7 +417,7 @@ namespace _840HXL_Controller
             {
                 setResName(settingIndex, frmResConf.SelectedResLabel);
                 this.changeUserResLabelText(frmResConf.SelectedResLabel, settingIndex);
-                this.setUserResToPreDefRes(settingIndex, (int)frmResConf.SelectedResIndex);
+                this.setUserResToPreDefRes(settingIndex, frmResConf.SelectedResIndex);
                 if (frmResConf.ChoosedAdvanced)
                 {
                     this.sendCommand(this.cmdComposer.cmdSetupDetailedTimingByHand(settingIndex, frmResConf.DetailedTimingBytes, false), CommandType.SetDetailedTiming);
