@@ -107,9 +107,7 @@ namespace KMain
         {
             DialogParts.MakeDialog(this, title);
             Label textLabel = DialogParts.AddText(this, text);
-            Button okButton = DialogParts.AddButton(this, "btnOk", "OK", DialogResult.OK);
-            AcceptButton = okButton;
-            CancelButton = okButton;
+            Button okButton = DialogParts.AddOkButton(this);
             DialogParts.Arrange(this, textLabel, null, okButton);
         }
     }
@@ -121,9 +119,7 @@ namespace KMain
             DialogParts.MakeDialog(this, "Error");
             Label textLabel = DialogParts.AddText(this, text);
             PictureBox icon = showIcon ? DialogParts.AddIcon(this, SystemIcons.Error) : null;
-            Button okButton = DialogParts.AddButton(this, "btnOk", "OK", DialogResult.OK);
-            AcceptButton = okButton;
-            CancelButton = okButton;
+            Button okButton = DialogParts.AddOkButton(this);
             DialogParts.Arrange(this, textLabel, icon, okButton);
         }
     }
@@ -137,9 +133,7 @@ namespace KMain
                 + "Version " + KStyle.K_PORGRAM_VERSION + Environment.NewLine
                 + "Release date " + KStyle.K_PORGRAM_RELEASE_DATE;
             Label textLabel = DialogParts.AddText(this, text);
-            Button okButton = DialogParts.AddButton(this, "btnOk", "OK", DialogResult.OK);
-            AcceptButton = okButton;
-            CancelButton = okButton;
+            Button okButton = DialogParts.AddOkButton(this);
             DialogParts.Arrange(this, textLabel, null, okButton);
         }
     }
@@ -278,6 +272,15 @@ namespace KMain
             button.DialogResult = result;
             button.Size = new Size(ButtonWidth, ButtonHeight);
             form.Controls.Add(button);
+            return button;
+        }
+
+        // The only button of a dialog: Enter and Esc both press it.
+        internal static Button AddOkButton(Form form)
+        {
+            Button button = AddButton(form, "btnOk", "OK", DialogResult.OK);
+            form.AcceptButton = button;
+            form.CancelButton = button;
             return button;
         }
 

@@ -23,25 +23,25 @@ namespace _840HXL_Controller
             AudioBitRate = 7
         }
 
-        private const byte START = 0xEB;
+        internal const byte START = 0xEB;
         private const byte CHECKSUM_INSTEAD_OF_START = 0x14;
         private const byte ADDRESS = 0x90;
         private const byte ADDRESS_ANY = 0x00;
 
-        private const byte CMD_GET_ADDR_VERSION = 0x00;
-        private const byte CMD_SET_OUTPUT_ENC_DEC = 0xE3;
-        private const byte CMD_SET_OUTPUT_STATUS = 0xE6;
-        private const byte CMD_GET_OUTPUT_STATUS = 0xE7;
-        private const byte CMD_GET_MONITOR_STATUS = 0xE8;
-        private const byte CMD_DETAILED_TIMING = 0xEA;
-        private const byte CMD_RESET = 0xED;
+        internal const byte CMD_GET_ADDR_VERSION = 0x00;
+        internal const byte CMD_SET_OUTPUT_ENC_DEC = 0xE3;
+        internal const byte CMD_SET_OUTPUT_STATUS = 0xE6;
+        internal const byte CMD_GET_OUTPUT_STATUS = 0xE7;
+        internal const byte CMD_GET_MONITOR_STATUS = 0xE8;
+        internal const byte CMD_DETAILED_TIMING = 0xEA;
+        internal const byte CMD_RESET = 0xED;
 
         private const byte OUTPUT_STATUS = 0x00;
         private const byte ACTUAL_OUTPUT_STATUS = 0x01;
         private const byte MONITOR_STATUS_1 = 0x00;
 
         private const byte USER_RESOLUTIONS_COUNT = 7;
-        private const int DETAILED_TIMING_LENGTH = 18;
+        internal const int DETAILED_TIMING_LENGTH = 18;
 
         /// <summary>
         /// Get the device address and software version (sent to address 0x00).

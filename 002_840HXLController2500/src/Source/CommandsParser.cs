@@ -8,18 +8,8 @@ namespace _840HXL_Controller
     /// </summary>
     class CommandsParser
     {
-        private const byte START = 0xEB;
         private const int HEADER_LENGTH = 4;
         private const int DATA = 4;
-        private const int DETAILED_TIMING_LENGTH = 18;
-
-        private const byte CMD_GET_ADDR_VERSION = 0x00;
-        private const byte CMD_SET_OUTPUT_ENC_DEC = 0xE3;
-        private const byte CMD_SET_OUTPUT_STATUS = 0xE6;
-        private const byte CMD_GET_OUTPUT_STATUS = 0xE7;
-        private const byte CMD_GET_MONITOR_STATUS = 0xE8;
-        private const byte CMD_DETAILED_TIMING = 0xEA;
-        private const byte CMD_RESET = 0xED;
 
         private const byte LENGTH_ANSWER = 0x01;
         private const byte LENGTH_OUTPUT_STATUS = 0x0E;
@@ -56,7 +46,7 @@ namespace _840HXL_Controller
         public bool parseNext()
         {
             currentType = CommandType.Unknown;
-            if (next + HEADER_LENGTH > received.Length || received[next] != START)
+            if (next + HEADER_LENGTH > received.Length || received[next] != CommandsComposer.START)
             {
                 return false;
             }
@@ -119,19 +109,19 @@ namespace _840HXL_Controller
             byte length = frame[3];
             switch (frame[2])
             {
-                case CMD_GET_ADDR_VERSION:
+                case CommandsComposer.CMD_GET_ADDR_VERSION:
                     return CommandType.GetDevAddrSoftVersion;
 
-                case CMD_SET_OUTPUT_ENC_DEC:
+                case CommandsComposer.CMD_SET_OUTPUT_ENC_DEC:
                     return length == LENGTH_ANSWER ? CommandType.SetOutputEncDec : CommandType.Unknown;
 
-                case CMD_SET_OUTPUT_STATUS:
+                case CommandsComposer.CMD_SET_OUTPUT_STATUS:
                     return length == LENGTH_ANSWER ? CommandType.SetOutputStatus : CommandType.Unknown;
 
-                case CMD_RESET:
+                case CommandsComposer.CMD_RESET:
                     return length == LENGTH_ANSWER ? CommandType.ResetDevice : CommandType.Unknown;
 
-                case CMD_GET_OUTPUT_STATUS:
+                case CommandsComposer.CMD_GET_OUTPUT_STATUS:
                     if (length == LENGTH_OUTPUT_STATUS)
                     {
                         outputStatus = new OutputStatus(frame);
@@ -144,7 +134,7 @@ namespace _840HXL_Controller
                     }
                     return CommandType.Unknown;
 
-                case CMD_GET_MONITOR_STATUS:
+                case CommandsComposer.CMD_GET_MONITOR_STATUS:
                     if (length == LENGTH_MONITOR_STATUS)
                     {
                         monitorStatus1 = new MonitorStatus1(frame);
@@ -152,12 +142,12 @@ namespace _840HXL_Controller
                     }
                     return CommandType.Unknown;
 
-                case CMD_DETAILED_TIMING:
+                case CommandsComposer.CMD_DETAILED_TIMING:
                     if (length == LENGTH_DETAILED_TIMING)
                     {
                         PartOfEDID part = new PartOfEDID();
                         part.Index = frame[DATA];
-                        part.parseBytes(frame, DETAILED_TIMING_LENGTH);
+                        part.parseBytes(frame, CommandsComposer.DETAILED_TIMING_LENGTH);
                         currentEdidPart = part;
                         return CommandType.GetDetailedTiming;
                     }
