@@ -176,9 +176,6 @@ namespace _840HXL_Controller.Tests
         [Fact]
         public void TextsOfValuesOutsideTheListsAreUnknown()
         {
-            Assert.Equal(new[] { "Unknown", "Unknown" },
-                new[] { parser.GetOutputStatus().txtHDCP(), parser.GetOutputStatus().txtHdmiDvi() });  // nothing read yet
-
             parser.parseInit(Buffer(
                 Reply(0xE7, 0x02, 0, 0, 0x20, 0x04, 0x03, 0x07, 0x08, 0, 0, 0, 0, 0, 0),
                 Reply(0xE7, 0x20, 0x04, 0x07, 0x08, 0, 0, 0, 0),

@@ -21,7 +21,7 @@ namespace _840HXL_Controller
         private int next;
         private CommandType currentType = CommandType.Unknown;
 
-        private OutputStatus outputStatus = new OutputStatus();
+        private OutputStatus outputStatus;
         private ActualOutputStatus actualOutputStatus;
         private MonitorStatus1 monitorStatus1;
         private PartOfEDID currentEdidPart;
@@ -73,7 +73,7 @@ namespace _840HXL_Controller
         }
 
         /// <summary>
-        /// The last output status read (every text "Unknown" before the first).
+        /// The last output status read.
         /// </summary>
         public OutputStatus GetOutputStatus()
         {

@@ -6,7 +6,6 @@ namespace _840HXL_Controller
     class OutputStatus
     {
         private const int DATA = 4;
-        private const byte NOT_READ = 0xFF;
 
         public byte FollowencryMonitor { get; }
         public byte Resolution { get; }
@@ -16,15 +15,6 @@ namespace _840HXL_Controller
         public byte HdmiDvi { get; }
         public byte AudioSample { get; }
         public byte AudioBit { get; }
-
-        /// <summary>
-        /// Status not read yet: every value is outside the lists, so the texts are "Unknown".
-        /// </summary>
-        public OutputStatus()
-        {
-            FollowencryMonitor = Resolution = Pattern = DeepColor = NOT_READ;
-            ColorSpace = HdmiDvi = AudioSample = AudioBit = NOT_READ;
-        }
 
         /// <param name="frame">Whole reply frame, starting with 0xEB</param>
         public OutputStatus(byte[] frame)
