@@ -25,14 +25,22 @@ namespace _840HXL_Controller
         {
             switch (audioSample)
             {
-                case 0: return "AUTO";
-                case 1: return "44 KHZ";
-                case 2: return "48 KHZ";
-                case 3: return "88 KHZ";
-                case 4: return "96 KHZ";
-                case 5: return "176 KHZ";
-                case 6: return "192 KHZ";
-                default: return "Unknown";
+                case 0:
+                    return "AUTO";
+                case 1:
+                    return "44 KHZ";
+                case 2:
+                    return "48 KHZ";
+                case 3:
+                    return "88 KHZ";
+                case 4:
+                    return "96 KHZ";
+                case 5:
+                    return "176 KHZ";
+                case 6:
+                    return "192 KHZ";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -40,11 +48,16 @@ namespace _840HXL_Controller
         {
             switch (audioBit)
             {
-                case 0: return "AUTO";
-                case 0x10: return "16 Bit";
-                case 0x14: return "20 Bit";
-                case 0x18: return "24 Bit";
-                default: return "Unknown";
+                case 0:
+                    return "AUTO";
+                case 0x10:
+                    return "16 Bit";
+                case 0x14:
+                    return "20 Bit";
+                case 0x18:
+                    return "24 Bit";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -52,11 +65,16 @@ namespace _840HXL_Controller
         {
             switch (deepColor)
             {
-                case 0: return "AUTO";
-                case 0x18: return "24 Bit";
-                case 0x1E: return "30 Bit";
-                case 0x24: return "36 Bit";
-                default: return "Unknown";
+                case 0:
+                    return "AUTO";
+                case 0x18:
+                    return "24 Bit";
+                case 0x1E:
+                    return "30 Bit";
+                case 0x24:
+                    return "36 Bit";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -64,11 +82,16 @@ namespace _840HXL_Controller
         {
             switch (colorSpace)
             {
-                case 0: return "AUTO";
-                case 1: return "RGB";
-                case 2: return "YUV 444";
-                case 3: return "YUV 422";
-                default: return "Unknown";
+                case 0:
+                    return "AUTO";
+                case 1:
+                    return "RGB";
+                case 2:
+                    return "YUV 444";
+                case 3:
+                    return "YUV 422";
+                default:
+                    return "Unknown";
             }
         }
     }

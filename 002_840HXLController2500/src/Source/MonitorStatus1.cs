@@ -26,9 +26,12 @@ namespace _840HXL_Controller
         {
             switch (hdcp)
             {
-                case 0: return "Not Supported";
-                case 1: return "Supported";
-                default: return "Unknown";
+                case 0:
+                    return "Not Supported";
+                case 1:
+                    return "Supported";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -36,9 +39,12 @@ namespace _840HXL_Controller
         {
             switch (type)
             {
-                case 0: return "DVI";
-                case 1: return "HDMI";
-                default: return "Unknown";
+                case 0:
+                    return "DVI";
+                case 1:
+                    return "HDMI";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -46,10 +52,14 @@ namespace _840HXL_Controller
         {
             switch (deepColor)
             {
-                case 24: return "24 Bit";
-                case 30: return "30 Bit";
-                case 36: return "36 Bit";
-                default: return "Unknown";
+                case 24:
+                    return "24 Bit";
+                case 30:
+                    return "30 Bit";
+                case 36:
+                    return "36 Bit";
+                default:
+                    return "Unknown";
             }
         }
 
@@ -57,9 +67,12 @@ namespace _840HXL_Controller
         {
             switch (load)
             {
-                case 0: return "Not Connected";
-                case 1: return "Connected";
-                default: return "Unknown";
+                case 0:
+                    return "Not Connected";
+                case 1:
+                    return "Connected";
+                default:
+                    return "Unknown";
             }
         }
     }

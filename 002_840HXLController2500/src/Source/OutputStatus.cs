@@ -7,46 +7,92 @@ namespace _840HXL_Controller
     {
         private const int DATA = 4;
 
-        public byte FollowencryMonitor { get; }
-        public byte Resolution { get; }
-        public byte Pattern { get; }
-        public byte DeepColor { get; }
-        public byte ColorSpace { get; }
-        public byte HdmiDvi { get; }
-        public byte AudioSample { get; }
-        public byte AudioBit { get; }
+        private readonly byte followencryMonitor;
+        public byte FollowencryMonitor
+        {
+            get { return this.followencryMonitor; }
+        }
+
+        private readonly byte resolution;
+        public byte Resolution
+        {
+            get { return this.resolution; }
+        }
+
+        private readonly byte pattern;
+        public byte Pattern
+        {
+            get { return this.pattern; }
+        }
+
+        private readonly byte deepColor;
+        public byte DeepColor
+        {
+            get { return this.deepColor; }
+        }
+
+        private readonly byte colorSpace;
+        public byte ColorSpace
+        {
+            get { return this.colorSpace; }
+        }
+
+        private readonly byte hdmiDvi;
+        public byte HdmiDvi
+        {
+            get { return this.hdmiDvi; }
+        }
+
+        private readonly byte audioSample;
+        public byte AudioSample
+        {
+            get { return this.audioSample; }
+        }
+
+        private readonly byte audioBit;
+        public byte AudioBit
+        {
+            get { return this.audioBit; }
+        }
 
         /// <param name="frame">Whole reply frame, starting with 0xEB</param>
         public OutputStatus(byte[] frame)
         {
-            FollowencryMonitor = frame[DATA];
-            Resolution = frame[DATA + 1];
-            Pattern = frame[DATA + 2];
-            DeepColor = frame[DATA + 3];
-            ColorSpace = frame[DATA + 4];
-            HdmiDvi = frame[DATA + 5];
-            AudioSample = frame[DATA + 6];
-            AudioBit = frame[DATA + 7];
+            followencryMonitor = frame[DATA];
+            resolution = frame[DATA + 1];
+            pattern = frame[DATA + 2];
+            deepColor = frame[DATA + 3];
+            colorSpace = frame[DATA + 4];
+            hdmiDvi = frame[DATA + 5];
+            audioSample = frame[DATA + 6];
+            audioBit = frame[DATA + 7];
         }
 
         public string txtHDCP()
         {
-            switch (FollowencryMonitor)
+            switch (followencryMonitor)
             {
-                case 0: return "No HDCP";
-                case 1: return "HDCP";
-                default: return "Unknown";
+                case 0:
+                    return "No HDCP";
+                case 1:
+                    return "HDCP";
+                default:
+                    return "Unknown";
             }
         }
 
         public string txtHdmiDvi()
         {
-            switch (HdmiDvi)
+            switch (hdmiDvi)
             {
-                case 0: return "AUTO";
-                case 1: return "HDMI";
-                case 2: return "DVI";
-                default: return "Unknown";
+                case 0:
+                    return "AUTO";
+                case 1:
+                    return "HDMI";
+                case 2:
+                    return "DVI";
+                default:
+                    return "Unknown";
             }
         }
     }
