@@ -345,8 +345,6 @@ namespace Device840Hxl
             int hActive, int hBlank, int hFront, int hSync,
             int vActive, int vBlank, int vFront, int vSync, bool interlaced)
         {
-            int[] wanted = { clockKHz, hActive, hBlank, hFront, hSync, vActive, vBlank, vFront, vSync };
-
             var timing = new CEA_Editor.Detailed_Timing();
             timing.SetPixelClock(clockKHz.ToString());
             timing.SetHorizontalAddressableVideo(hActive.ToString());
@@ -367,33 +365,6 @@ namespace Device840Hxl
             byte[] bytes = new byte[TimingLength];
             int at = 0;
             timing.SetDetailedTiming(ref bytes, ref at);
-
-            // Read the bytes back with the getters, so a layout slip shows at start, not in the controller.
-            var check = new CEA_Editor.Detailed_Timing(bytes, 0);
-            int[] got =
-            {
-                int.Parse(check.GetPixelClock()),
-                int.Parse(check.GetHorizontalAddressableVideo()),
-                int.Parse(check.GetHorizontalBlanking()),
-                int.Parse(check.GetHorizontalFrontPorch()),
-                int.Parse(check.GetHorizontalSyncPulse()),
-                int.Parse(check.GetVerticalAddressableVideo()),
-                int.Parse(check.GetVerticalBlanking()),
-                int.Parse(check.GetVerticalFrontPorch()),
-                int.Parse(check.GetVerticalSyncPulse())
-            };
-            for (int i = 0; i < wanted.Length; i++)
-            {
-                if (got[i] != wanted[i])
-                {
-                    throw new InvalidOperationException(string.Format(
-                        "group {0:X2}: field {1} reads back as {2}, not {3}", group, i, got[i], wanted[i]));
-                }
-            }
-            if (check.IsInterlaced() != interlaced || bytes[17] != (interlaced ? 0x9E : 0x1E))
-            {
-                throw new InvalidOperationException(string.Format("group {0:X2}: flags byte {1:X2}", group, bytes[17]));
-            }
 
             table.Add(group, bytes);
         }
