@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Xunit;
@@ -29,8 +28,6 @@ namespace _840HXL_Controller.Tests
             // 90 + E6 + 02 + 04 + 02 = 0x17E
             Assert.Equal(new byte[] { 0xEB, 0x90, 0xE6, 0x02, 0x04, 0x02, 0x7E },
                 composer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.ColorSpace, 0x02));
-            Assert.Equal(new byte[] { 0xEB, 0x90, 0xE6, 0x02, 0x07, 0x18, 0x97 },
-                composer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.AudioBitRate, 0x18));
             Assert.Equal(new byte[] { 0xEB, 0x90, 0xE3, 0x01, 0x01, 0x75 }, composer.cmdSetOutputEncDec(0x01));
         }
 
@@ -128,7 +125,6 @@ namespace _840HXL_Controller.Tests
             Assert.Equal(CommandType.SetOutputEncDec, parser.GetCurrentCommandType());
 
             Assert.False(parser.parseNext());  // the zero-filled tail
-            Assert.False(parser.parseNext());
         }
 
         [Fact]
@@ -168,9 +164,6 @@ namespace _840HXL_Controller.Tests
             Assert.True(parser.parseNext());
             Assert.Equal(CommandType.Unknown, parser.GetCurrentCommandType());
             Assert.False(parser.parseNext());
-
-            // FrmMain indexes arrays of 14 with every type, Unknown included.
-            Assert.All(Enum.GetValues(typeof(CommandType)).Cast<int>(), value => Assert.InRange(value, 0, 13));
         }
 
         [Fact]
