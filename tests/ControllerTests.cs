@@ -256,6 +256,55 @@ namespace _840HXL_Controller.Tests
         }
 
         [Fact]
+        public void AwaitedReplyThatIsLostTimesOutAndGivesTheControlsBack()
+        {
+            connect();
+
+            // as the reset menu does, with its reply lost on the line
+            typeof(FrmMain).GetMethod("waitForEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { CommandType.ResetDevice });
+
+            Assert.False(control<KToggle>("kTogPattern1").Enabled);
+            waitFor(() => control<KToggle>("kTogPattern1").Enabled);
+            Assert.Equal(Cursors.Default, form.Cursor);
+        }
+
+        private static FrmUserResolutionConfAdv advanced()
+        {
+            return new FrmUserResolutionConfAdv("Resolution 17", (byte[])EdidTests.Timing1080i.Clone());
+        }
+
+        [Fact]
+        public void AdvancedFormKeepsTheEditsOfTheShownTabWhenItIsClickedAgain()
+        {
+            FrmUserResolutionConfAdv adv = advanced();
+
+            type(find<KEdit>(adv, "kEditHorActive"), "800");
+            click(find<KToggle>(adv, "kTogTabTimming"));
+            click(find<KToggle>(adv, "kTogTabEdid"));
+            Assert.Equal("20", find<KEdit>(adv, "kEditDetailedTim2").EditText);   // 800 = 0x320
+
+            type(find<KEdit>(adv, "kEditDetailedTim2"), "40");
+            click(find<KToggle>(adv, "kTogTabEdid"));
+            click(find<KButton>(adv, "kBtnOk"));
+            Assert.Equal(0x40, adv.getBytes()[2]);
+        }
+
+        [Fact]
+        public void AdvancedFormSavesOnlyTheSyncBitsOfTheChosenSyncType()
+        {
+            FrmUserResolutionConfAdv analog = advanced();   // digital separate, both polarities +
+            find<KCombo>(analog, "kComboDigitalSync").setText("Analog");
+            click(find<KButton>(analog, "kBtnOk"));
+            Assert.Equal(0x00, analog.getBytes()[17] & 0x1E);
+
+            FrmUserResolutionConfAdv separate = advanced();
+            find<KCombo>(separate, "kComboSerrations").setText("Serrations");
+            find<KCombo>(separate, "kComboVerSyncPolar").setText("-");
+            click(find<KButton>(separate, "kBtnOk"));
+            Assert.Equal(0x1A, separate.getBytes()[17] & 0x1E);
+        }
+
+        [Fact]
         public void LostConnectionIsReportedAndDisconnects()
         {
             connect();

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Xunit;
 
 namespace _840HXL_Controller.Tests
@@ -187,6 +189,26 @@ namespace _840HXL_Controller.Tests
                 text => Assert.Equal("Unknown", text));
         }
 
+        [Fact]
+        public void DeviceCommunicatorReadsAFrameOfMoreThanSixtyBytesWhole()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            DeviceCommunicator communicator = new DeviceCommunicator(ConnectionType.Ethernet, "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port, null);
+            Assert.True(communicator.InitComPort());
+            byte[] noise = Reply(0xE7, new byte[60]);
+            byte[] answer = Reply(0xE6, 0xFA);
+            using (TcpClient device = listener.AcceptTcpClient())
+            {
+                device.GetStream().Write(noise.Concat(answer).ToArray(), 0, noise.Length + answer.Length);
+
+                Assert.Equal(noise, communicator.ReadCmdFromComPort().Take(noise.Length));
+                Assert.Equal(answer, communicator.ReadCmdFromComPort().Take(answer.Length));
+            }
+            communicator.ShutdownComPort();
+            listener.Stop();
+        }
+
         private static byte[] Reply(byte command, params byte[] data)
         {
             List<byte> frame = new List<byte> { 0xEB, 0x90, command, (byte)data.Length };
@@ -196,7 +218,7 @@ namespace _840HXL_Controller.Tests
             return frame.ToArray();
         }
 
-        // As RS232comm.ReadCmdFromComPort hands it over: 64 bytes, frames from index 0, zeros after.
+        // As RS232comm.ReadCmdFromComPort hands it over: frames from index 0, zeros after (64 bytes here).
         private static byte[] Buffer(params byte[][] frames)
         {
             byte[] received = new byte[64];

@@ -380,7 +380,7 @@ namespace _840HXL_Controller
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (devCom != null || waitResponse != CommandType.Unknown)
+            if (devCom != null && waitResponse == CommandType.Unknown)
                 {
                     //Отправляем соответствующую команду на устройство
                     sendCommand(cmdComposer.cmdResetDevice(), CommandType.ResetDevice);
@@ -429,6 +429,7 @@ namespace _840HXL_Controller
                 
                 this.sendCommand(this.cmdComposer.cmdGetDetailedTiming((byte)settingIndex), CommandType.GetDetailedTiming);
             }
+            frmResConf.Dispose();
             
            
         }

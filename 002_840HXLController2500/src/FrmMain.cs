@@ -28,7 +28,6 @@ namespace _840HXL_Controller
             }
 
             cmdParser.parseInit(array);
-            sw.Reset();
             while (cmdParser.parseNext())
             {
                 recieveCommand(cmdParser.GetCurrentCommandType());
@@ -40,16 +39,18 @@ namespace _840HXL_Controller
                         sw.Start();
                         frmControlsEnabled(false);
                         Cursor = Cursors.WaitCursor;
-                        if (sw.Elapsed.Seconds > 3)
+                        if (sw.Elapsed.TotalSeconds > 3)
                         {
                             sw.Reset();
                             waitResponse = CommandType.Unknown;
+                            Cursor = Cursors.Default;
+                            frmControlsEnabled(true);
                             continue;
                         }
                     }
                     else
                     {
-                        sw.Stop();
+                        sw.Reset();
                         waitedResponseHandler();
                         Cursor = Cursors.Default;
                         frmControlsEnabled(true);

@@ -133,6 +133,8 @@ namespace _840HXL_Controller
             kEditPixelClock.EditText = (pixelClock / 1000).ToString();
             kEditHorTotal.LabelText = (horTotal).ToString();
             kEditVerTotal.LabelText = verTotal.ToString();
+            kEditHorFrequency.LabelText = horRefreshRate.ToString();
+            kEditVerFrequency.LabelText = verRefreshRate.ToString();
         }
 
         private void loadDetailedTimingData()
@@ -259,17 +261,17 @@ namespace _840HXL_Controller
                 signals |= 0x18;
             }
 
-            if (kComboSerrations.getText() == "Serrations")
+            if (kComboSerrations.getText() == "Serrations" && kComboDigitalSync.getText() != "Digital Separate")
             {
                 signals |= 0x4;
             }
 
-            if (kComboVerSyncPolar.getText() == "+")
+            if (kComboVerSyncPolar.getText() == "+" && kComboDigitalSync.getText() == "Digital Separate")
             {
                 signals |= 0x4;
             }
 
-            if (kComboHorSyncPolar.getText() == "+")
+            if (kComboHorSyncPolar.getText() == "+" && kComboDigitalSync.getText().StartsWith("Digital"))
             {
                 signals |= 0x2;
             }
@@ -390,12 +392,14 @@ namespace _840HXL_Controller
 
         private void kTogTabEdid_Click(object sender, EventArgs e)
         {
-            showEdidTab();
+            if (!isEdidTab)
+                showEdidTab();
         }
 
         private void kTogTabTimming_Click(object sender, EventArgs e)
         {
-            showTimingTab();
+            if (isEdidTab)
+                showTimingTab();
         }
 
         private void kBtnCancel_Click(object sender, EventArgs e)
@@ -418,7 +422,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditHorActive.EditText);
 
-                if (value > 4095)
+                if (value < 0 || value > 4095)
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Active Pixels must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -444,7 +448,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditVerActive.EditText);
 
-                if (value > 4095)
+                if (value < 0 || value > 4095)
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical lines must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -470,7 +474,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditHorBlank.EditText);
 
-                if (value > 4095)
+                if (value < 0 || value > 4095)
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Blanking Pixels must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -496,7 +500,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditVerBlank.EditText);
 
-                if (value > 4095)
+                if (value < 0 || value > 4095)
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Blanked lines must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -522,7 +526,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditHorBorder.EditText);
 
-                if (value > Byte.MaxValue)
+                if (value < 0 || value > Byte.MaxValue)
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Border must be between 0 to 255", true);
                     dlg.ShowDialog();
@@ -548,7 +552,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditVerBorder.EditText);
 
-                if (value > Byte.MaxValue)
+                if (value < 0 || value > Byte.MaxValue)
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Border must be between 0 to 255", true);
                     dlg.ShowDialog();
@@ -574,7 +578,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditHorPorch.EditText);
 
-                if (value > 1023)
+                if (value < 0 || value > 1023)
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Front Porch must be between 0 to 1023 pixels", true);
                     dlg.ShowDialog();
@@ -599,7 +603,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditVerPorch.EditText);
 
-                if (value > 0x3F)
+                if (value < 0 || value > 0x3F)
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Front Porch must be between 0 to 63 lines", true);
                     dlg.ShowDialog();
@@ -624,7 +628,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditHorSyncWidth.EditText);
 
-                if (value > 1023)
+                if (value < 0 || value > 1023)
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Sync pulse must be between 0 to 1023 pixels", true);
                     dlg.ShowDialog();
@@ -649,7 +653,7 @@ namespace _840HXL_Controller
             {
                 int value = int.Parse(kEditVerSyncWidth.EditText);
 
-                if (value > 0x3F)
+                if (value < 0 || value > 0x3F)
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Sync must be between 0 to 63 lines", true);
                     dlg.ShowDialog();
@@ -691,6 +695,7 @@ namespace _840HXL_Controller
                 dlg.ShowDialog();
                 kEditPixelClock.EditText = (pixelClock / 1000).ToString();
             }
+            fillFreqAndTotal();
         }
 
         private void kEditDetailedTim0_Leave(object sender, EventArgs e)

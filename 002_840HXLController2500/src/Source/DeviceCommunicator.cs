@@ -103,7 +103,7 @@ namespace _840HXL_Controller
                 return serialComm.ReadCmdFromComPort();
             }
 
-            byte[] inBytes = new byte[64];
+            byte[] inBytes = new byte[4 + 255 + 1];   /* header, the largest length, CRC */
             try
             {
                 readBytes(inBytes, 0, 4);

@@ -49,6 +49,7 @@ namespace _840HXL_Controller
 				comPort.ReadTimeout = 10000;				/* Set read timeout on port to 10 seconds */
 				comPort.WriteTimeout = 5000;				/* Set write timeout on port to 5 seconds */
 
+				comPort.DataReceived -= new SerialDataReceivedEventHandler(comPort_DataReceived);
 				comPort.DataReceived += new SerialDataReceivedEventHandler(comPort_DataReceived);
 
 				try
@@ -82,8 +83,12 @@ namespace _840HXL_Controller
 		/// </returns>
 		public byte[] ReadCmdFromComPort()
 		{
-			byte[] inBytes = new byte[64];
+			byte[] inBytes = new byte[4 + 255 + 1];   /* header, the largest length, CRC */
 			
+			if (comPort.BytesToRead == 0)
+			{
+				return null;							/* an earlier call read this reply already */
+			}
 			inBytes[0] = (byte)comPort.ReadByte();  /* ACK */
             inBytes[1] = (byte)comPort.ReadByte();  /* Header */
             inBytes[2] = (byte)comPort.ReadByte();  /* Cmd */
@@ -129,7 +134,7 @@ namespace _840HXL_Controller
         /// <param name="e">Event arguments</param>
         private void comPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            this.m_form.Invoke(this.m_form.threadDelegate);
+            this.m_form.BeginInvoke(this.m_form.threadDelegate);
         }
     }
 }

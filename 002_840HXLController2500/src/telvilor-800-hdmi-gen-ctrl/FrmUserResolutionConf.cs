@@ -236,7 +236,7 @@ namespace _840HXL_Controller
 
         private void changeSelectedResolution(KToggle tog)
         {
-            this.choosedStandardRes = true;
+            this.choosedStandardRes = tog != null;
 
             if (tog == this.selectedRes)
             {
@@ -298,6 +298,7 @@ namespace _840HXL_Controller
             {
                 this.choosedAdvanced = false;
             }
+            frm.Dispose();
         }
 
         

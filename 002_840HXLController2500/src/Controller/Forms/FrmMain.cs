@@ -237,6 +237,7 @@ namespace _840HXL_Controller
                 
 
             }
+            g.Dispose();
             if (subStr != labelText)
             {
                 subStr = subStr.Substring(0, subStr.Length - 2);
