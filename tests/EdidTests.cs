@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using EDIDManager;
 using Xunit;
 
@@ -72,6 +73,96 @@ namespace _840HXL_Controller.Tests
 
             Assert.Equal(0, Sum(output));
             Assert.Equal("KRM", new EDID_Editor(output).GetVendorProductIdentification().GetManufacturerName());
+        }
+
+        [Fact]
+        public void ColorCharacteristicsTakeACoordinateOfOneOrMoreAsTheLargestValue()
+        {
+            EDID_Editor.Color_Caracteristics colors = new EDID_Editor(MakeEdid()).GetColorCaracteristics();
+
+            Assert.True(Task.Run(() => colors.SetColors("0.64", "0.33", "0.3", "0.6", "0.15", "0.06", "1.5", "1.0")).Wait(10000));
+            Assert.Equal("0.9990", colors.GetWhiteX());
+            Assert.Equal("0.9990", colors.GetWhiteY());
+        }
+
+        [Fact]
+        public void ColorPointDescriptorFollowsTheStandardLayout()
+        {
+            // point 1: index 1, x 320/1024, y 337/1024, gamma 2.2; point 2: index 2, x 290/1024, y 305/1024, gamma 2.4
+            byte[] cpd = { 0x00, 0x00, 0x00, 0xFB, 0x00, 0x01, 0x01, 0x50, 0x54, 0x78, 0x02, 0x09, 0x48, 0x4C, 0x8C, 0x0A, 0x20, 0x20 };
+            byte[] edid = MakeEdid();
+            cpd.CopyTo(edid, 72);
+            EDID_Editor editor = new EDID_Editor(edid);
+            EDID_Editor.Detailed_Timing points = editor.GetDetailedTiming2();
+
+            Assert.Equal("0.312500", points.GetWhiteX1());
+            Assert.Equal("0.329102", points.GetWhiteY1());
+            Assert.Equal("2", points.GetWhitePointIndexNumber2());
+            Assert.Equal("0.283203", points.GetWhiteX2());
+            Assert.Equal("0.297852", points.GetWhiteY2());
+            Assert.Equal("2.400", points.GetGamma2());
+
+            points.SetCPD("1", "0.3127", "0.3292", "2.2", "2", "0.2833", "0.2980", "2.4");
+            byte[] output = new byte[128];
+            editor.GetEDIDEditor(ref output);
+            Assert.Equal(cpd, output.Skip(72).Take(18).ToArray());
+        }
+
+        [Fact]
+        public void RangeLimitsReadBackWhatWasSet()
+        {
+            EDID_Editor.Detailed_Timing limits = new EDID_Editor(MakeEdid()).GetDetailedTiming2();
+
+            limits.SetVerticalRates("50", "300", "30", "300");
+            limits.SetVerticalRates("50", "200", "30", "80");
+            limits.SetGTF_M("600");
+
+            Assert.Equal("200", limits.GetMaxVerticalRate());
+            Assert.Equal("80", limits.GetMaxHorizontalRate());
+            Assert.Equal("600", limits.GetGTF_M());
+        }
+
+        [Fact]
+        public void CvtFieldsThatShareAByteKeepEachOther()
+        {
+            EDID_Editor.Detailed_Timing cvt = new EDID_Editor(MakeEdid()).GetDetailedTiming2();
+
+            cvt.SetAddressableLines(1, "1080");
+            cvt.SetCVTAspectRatio(1, 2);
+            Assert.Equal("1080", cvt.GetAddressableLines(1));
+            cvt.SetAddressableLines(1, "720");
+            Assert.Equal("720", cvt.GetAddressableLines(1));
+            Assert.Equal(2, cvt.GetCVTAspectRatio(1));
+
+            cvt.SetPreferredAspectRatio(1);
+            Assert.Equal(1, cvt.GetPreferredAspectRatio());
+        }
+
+        [Fact]
+        public void StandardTimingsUseTheUnusedMarkerOfTheStandard()
+        {
+            byte[] edid = MakeEdid();
+            for (int i = 38; i < 54; i++)
+                edid[i] = 0x01;
+            edid[38] = 0xD1;  // 1920 pixels, 16:9, 60 Hz
+            edid[39] = 0xC0;
+            EDID_Editor editor = new EDID_Editor(edid);
+
+            Assert.False(editor.GetStandardTimings().IsStandardTimingUsed(2));
+            editor.GetStandardTimings().SetStandardTimingUnused(1);
+            byte[] output = new byte[128];
+            editor.GetEDIDEditor(ref output);
+            Assert.Equal(new byte[] { 0x01, 0x01 }, output.Skip(38).Take(2).ToArray());
+        }
+
+        [Fact]
+        public void DetailedTimingReadsAVerticalFrontPorchAbove15()
+        {
+            EDID_Editor.Detailed_Timing timing = new EDID_Editor(MakeEdid()).GetDetailedTiming1();
+
+            timing.SetVerticalFrontPorch("20");
+
+            Assert.Equal("20", timing.GetVerticalFrontPorch());
         }
 
         private static byte[] MakeCea()

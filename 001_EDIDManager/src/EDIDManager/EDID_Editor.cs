@@ -541,6 +541,7 @@ namespace EDIDManager
 			}
 			public void SetColors(string redx, string redy, string greenx, string greeny, string bluex, string bluey, string whx, string why)
 			{
+				byte[] saved = (byte[])data.Clone();
 				try
 				{
 					data[0] = 0;
@@ -578,7 +579,7 @@ namespace EDIDManager
 					datval >>= 2;
 					data[9] = (byte)datval;
 				}
-				catch (Exception) {}
+				catch (Exception) { Array.Copy(saved,data,10); }
 			}
 			public string GetRedY()
 			{
@@ -645,7 +646,7 @@ namespace EDIDManager
 			}
 			private static ushort calcfval(double fval)
 			{
-				double val = fval;
+				double val = Math.Min(fval, 1 - Math.Pow(2,-10));
 				ushort result = 0;
 				ushort bitcnt = 512;
 				double intval;
@@ -849,13 +850,13 @@ namespace EDIDManager
 			public bool IsStandardTimingUsed(int stdIndex)
 			{
 				int startAt = (stdIndex - 1) * 2;
-				return !(data[startAt] == 0);
+				return !(data[startAt] <= 1);
 			}
 			public void SetStandardTimingUnused(int stdIndex)
 			{
 				int startAt = (stdIndex - 1) * 2;
-				data[startAt] = 0x0;
-				data[startAt+1] = 0x0;
+				data[startAt] = 0x1;
+				data[startAt+1] = 0x1;
 			}
 			public string GetPixels(int stdIndex)
 			{
@@ -970,6 +971,7 @@ namespace EDIDManager
 				{
 					int iminv = int.Parse(minv);
 					int imaxv = int.Parse(maxv);
+					data[4] = 0;
 					if (iminv > 255)
 					{
 						data[4] = 1;
@@ -1078,7 +1080,7 @@ namespace EDIDManager
 			}
 			public string GetGTF_M()
 			{
-				int result = (data[14] << 8) + data[15];
+				int result = (data[15] << 8) + data[14];
 				return result.ToString();
 			}
 			public void SetGTF_M(string gtfm)
@@ -1146,9 +1148,9 @@ namespace EDIDManager
 			{
 				try
 				{
-					int val = int.Parse(prec);
+					float val = float.Parse(prec);
 					val *= 4;
-					data[12] = (byte)(val << 2);
+					data[12] = (byte)((int)val << 2);
 				}
 				catch (Exception) {}
 			}
@@ -1215,7 +1217,7 @@ namespace EDIDManager
 			}
 			public void SetPreferredAspectRatio(int prefAR)
 			{
-				data[15] = (byte)prefAR;
+				data[15] = (byte)(prefAR << 5);
 			}
 			public bool IsStandardCVTBlankingSupported()
 			{
@@ -1286,13 +1288,13 @@ namespace EDIDManager
 			}
 			public string GetWhiteX1()
 			{
-				int result = ((data[6] & 12) << 6) + data[7];
+				int result = ((data[6] & 12) >> 2) + (data[7] << 2);
 				float xyresult = calcXY(result);
 				return String.Format("{0:F6}",xyresult);
 			}
 			public string GetWhiteY1()
 			{
-				int result = ((data[6] & 3) << 8) + data[8];
+				int result = (data[6] & 3) + (data[8] << 2);
 				float xyresult = calcXY(result);
 				return String.Format("{0:F6}",xyresult);
 			}
@@ -1304,28 +1306,28 @@ namespace EDIDManager
 			}
 			public bool IsWhitePointIndex2Used()
 			{
-				return (data[8] > 1) ? true : false;
+				return (data[10] > 1) ? true : false;
 			}
 			public string GetWhitePointIndexNumber2()
 			{
-				int result = data[8];
+				int result = data[10];
 				return result.ToString();
 			}
 			public string GetWhiteX2()
 			{
-				int result = ((data[9] & 12) << 6) + data[10];
+				int result = ((data[11] & 12) >> 2) + (data[12] << 2);
 				float result1 = calcXY(result);
 				return String.Format("{0:F6}",result1);
 			}
 			public string GetWhiteY2()
 			{
-				int result = ((data[9] & 3) << 8) + data[11];
+				int result = (data[11] & 3) + (data[13] << 2);
 				float result1 = calcXY(result);
 				return String.Format("{0:F6}",result1);
 			}
 			public string GetGamma2()
 			{
-				int result = data[12];
+				int result = data[14];
 				float gamma = (float)(result + 100)/100;
 				return String.Format("{0:F3}",gamma);
 			}
@@ -1358,6 +1360,7 @@ namespace EDIDManager
 			public void SetCPD(string pointIndex1, string whitex1, string whitey1, string gamma1,
 								string pointIndex2, string whitex2, string whitey2, string gamma2)
 			{
+				byte[] saved = (byte[])data.Clone();
 				try
 				{
 					data[5] = (byte)int.Parse(pointIndex1);
@@ -1367,14 +1370,14 @@ namespace EDIDManager
 					if (whitex1 == null)
 						whitex1 = "0.0";
 					ushort val = XYcalc(float.Parse(whitex1));
-					data[7] = (byte)val;
-					byte byteval = (byte)((val >> 6) & 12);
+					data[7] = (byte)(val >> 2);
+					byte byteval = (byte)((val & 3) << 2);
 					data[6] = byteval;
 					if (whitey1 == null)
 						whitey1 = "0.0";
 					val = XYcalc(float.Parse(whitey1));
-					data[8] = (byte)val;
-					data[6] |= (byte)((val >> 8) & 3);
+					data[8] = (byte)(val >> 2);
+					data[6] |= (byte)(val & 3);
 
 					float fval;
 					fval = float.Parse(gamma1);
@@ -1385,19 +1388,19 @@ namespace EDIDManager
 					data[9] = (byte)((fval * 100) - 100);
 				
 					data[10] = (byte)int.Parse(pointIndex2);
-					if (data[7] < 2)
+					if (data[10] < 2)
 						data[10] = 2;
 					if (whitex2 == null)
 						whitex2 = "0.0";
 					val = XYcalc(float.Parse(whitex2));
-					data[12] = (byte)val;
-					byteval = (byte)((val >> 6) & 12);
+					data[12] = (byte)(val >> 2);
+					byteval = (byte)((val & 3) << 2);
 					data[11] = byteval;
 					if (whitey2 == null)
 						whitey2 = "0.0";
 					val = XYcalc(float.Parse(whitey2));
-					data[13] = (byte)val;
-					data[11] |= (byte)((val >> 8) & 3);
+					data[13] = (byte)(val >> 2);
+					data[11] |= (byte)(val & 3);
 
 					fval = float.Parse(gamma2);
 					if (fval < 1)
@@ -1407,7 +1410,7 @@ namespace EDIDManager
 					data[14] = (byte)((fval * 100) - 100);
 					data[15] = 0xA;
 				}
-				catch (Exception) {}
+				catch (Exception) { Array.Copy(saved,data,18); }
 			}
 			private static float calcXY(int val)
 			{
@@ -1548,7 +1551,7 @@ namespace EDIDManager
 					int offset = (descriptorIndex - 1) * 3;
 					int ival = (int.Parse(alines)/2) - 1;
 					data[6 + offset] = (byte)ival;
-					data[7 + offset] = (byte)((ival >> 4) & 0xF0);
+					data[7 + offset] = (byte)((data[7 + offset] & 0x0F) | ((ival >> 4) & 0xF0));
 				}
 				catch (Exception) {}
 			}
@@ -1562,7 +1565,7 @@ namespace EDIDManager
 			public void SetCVTAspectRatio(int descriptorIndex, int ar)
 			{
 				int offset = (descriptorIndex - 1) * 3;
-				data[7 + offset] = (byte)(ar << 2);
+				data[7 + offset] = (byte)((data[7 + offset] & 0xF3) | (ar << 2));
 			}
 			public int GetPrefferedVerticalRate(int descriptorIndex)
 			{
@@ -1588,12 +1591,13 @@ namespace EDIDManager
 			public bool IsStandardTimingUsed(int stdIndex)
 			{
 				int startAt = ((stdIndex - 9) * 2) + 5;
-				return !(data[startAt] == 0);
+				return !(data[startAt] <= 1);
 			}
 			public void SetStandardTimingUnused(int stdIndex)
 			{
 				int startAt = ((stdIndex - 9) * 2) + 5;
-				data[startAt] = 0x0;
+				data[startAt] = 0x1;
+				data[startAt+1] = 0x1;
 			}
 			public string GetPixels(int stdIndex)
 			{
@@ -1767,7 +1771,7 @@ namespace EDIDManager
 			public string GetHorizontalSyncPulse()
 			{
 				ushort result = (ushort)data[9];
-				result += (ushort)((ushort)(data[11] >> 4) << 8);
+				result += (ushort)((ushort)((data[11] >> 4) & 3) << 8);
 				return result.ToString();
 			}
 			public void SetHorizontalSyncPulse(string hsyncp)
@@ -1785,7 +1789,7 @@ namespace EDIDManager
 			public string GetVerticalFrontPorch()
 			{
 				ushort result = (ushort)(data[10] >> 4);
-				result += (ushort)((ushort)((data[11] >> 12) << 2));
+				result += (ushort)((ushort)((data[11] & 12) << 2));
 				return result.ToString();
 			}
 			public void SetVerticalFrontPorch(string vertfporch)
