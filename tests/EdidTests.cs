@@ -145,5 +145,104 @@ namespace _840HXL_Controller.Tests
 
             Assert.Equal(Timing1080i, output);
         }
+
+        [Fact]
+        public void VideoFormatsReadBackAsSetAndRemoved()
+        {
+            CEA_Editor.Video_Data_Block video = new CEA_Editor(MakeCea()).GetVideoDataBlock(0);
+
+            video.SetVideoFormat(33, false, true);
+            video.SetVideoFormat(33, false, true);
+            Assert.Equal(3, video.GetNumVideoFormats());
+            Assert.Equal(33, video.GetVideoFormat(3));
+
+            video.SetVideoFormat(15, true, false);
+            Assert.Equal(new[] { 4, 33 }, new[] { video.GetVideoFormat(1), video.GetVideoFormat(2) });
+        }
+
+        [Fact]
+        public void CeaHeaderReadsBackAsWritten()
+        {
+            CEA_Editor editor = new CEA_Editor(MakeCea());
+            editor.RemoveDTDataBlock();
+            editor.RemoveDTDataBlock();
+            editor.AddVendorDataBlock();
+            editor.GetExtensionHeader().SetDetailedTimingNumBlocks(2);
+            editor.GetExtensionHeader().SetDetailedTimingNumBlocks(1);
+            byte[] output = new byte[256];
+            editor.GetCEAEditor(ref output, 1);
+
+            CEA_Editor reread = new CEA_Editor(output.Skip(128).ToArray());
+            Assert.Equal(1, reread.GetNumSpeakerDataBlocks());
+            Assert.Equal(1, reread.GetExtensionHeader().GetNumNativeDTD());
+
+            // two timings that end at byte 126, and a checksum of 0
+            byte[] cea = new byte[128];
+            cea[0] = 0x02;
+            cea[1] = 0x03;
+            cea[2] = 91;
+            cea[3] = 0x20;
+            Timing1080i.CopyTo(cea, 91);
+            Timing1080i.CopyTo(cea, 109);
+            Assert.Equal(2, new CEA_Editor(cea).GetNumDetailedDataBlocks());
+        }
+
+        [Fact]
+        public void VendorBlockReadsEachFieldItsLengthHolds()
+        {
+            CEA_Editor.Vendor_Data_Block five = new CEA_Editor(MakeCea()).GetVendorDataBlock(0);
+            Assert.Equal("1.0.0.0", five.GetPhysicalAddress());
+            five.SetPhysicalAddress("2.1.0.0");
+            Assert.Equal("2.1.0.0", five.GetPhysicalAddress());
+
+            byte[] cea = new byte[128];
+            cea[0] = 0x02;
+            cea[1] = 0x03;
+            cea[2] = 39;
+            new byte[]
+            {
+                0x66, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x80,                           // HDMI, 1.0.0.0, flags
+                0x67, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x80, 0x21,                     // and max TMDS 165 MHz
+                0x68, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x80, 0x21, 0xA0,               // and latency, HDMI video
+                0x6A, 0x03, 0x0C, 0x00, 0x10, 0x00, 0x80, 0x21, 0x20, 0x80, 0x00    // and 3D, no multi-3D
+            }.CopyTo(cea, 4);
+            CEA_Editor editor = new CEA_Editor(cea);
+
+            Assert.Equal(0x80, editor.GetVendorDataBlock(0).GetClbSupports());
+            CEA_Editor.Vendor_Data_Block seven = editor.GetVendorDataBlock(1);
+            Assert.Equal("165", seven.GetMaxTDMSClock());
+            seven.SetMaxTDMSClock("300");
+            Assert.Equal("300", seven.GetMaxTDMSClock());
+            Assert.True(editor.GetVendorDataBlock(2).GetLatencyPresent());
+            Assert.True(editor.GetVendorDataBlock(2).GetHDMIPresent());
+            Assert.False(editor.GetVendorDataBlock(3).GetMulti3DPresent());
+        }
+
+        [Fact]
+        public void DetailedTimingFlagSettersKeepTheOtherBits()
+        {
+            CEA_Editor.Detailed_Timing timing = new CEA_Editor.Detailed_Timing();
+            timing.SetStereoViewingSupport(3);
+            Assert.Equal(3, timing.GetStereoViewingSupport());
+            timing.SetStereoViewingSupport(2);
+            Assert.Equal(2, timing.GetStereoViewingSupport());
+
+            timing.SetSyncSignalDefinitions(0x18);
+            timing.SetInterlaced(true);
+            Assert.Equal(0xD8, timing.GetSyncSignalDefinitions());
+            timing.SetSyncSignalDefinitions(0x02);
+            Assert.Equal(0xC2, timing.GetSyncSignalDefinitions());
+        }
+
+        [Fact]
+        public void DetailedTimingImageSizesKeepEachOther()
+        {
+            CEA_Editor.Detailed_Timing timing = new CEA_Editor.Detailed_Timing();
+            timing.SetVerticalAddressableVideoImageSize("300");
+            timing.SetHorizontalAddressableVideoImageSize("520");
+            Assert.Equal("300", timing.GetVerticalAddressableVideoImageSize());
+            timing.SetVerticalAddressableVideoImageSize("250");
+            Assert.Equal("250", timing.GetVerticalAddressableVideoImageSize());
+        }
     }
 }

@@ -96,7 +96,7 @@ namespace EDIDManager
             {
                 int detTim = 0;
                 int adr = detTimOffset + (detTim * 18);
-                while ((data[adr] != 0 || data[adr + 1] != 0) && adr < 110)
+                while (adr < 110 && (data[adr] != 0 || data[adr + 1] != 0))
                 {
                     detailed_timings.Add(new Detailed_Timing(data, adr));
                     detTim++;
@@ -139,6 +139,8 @@ namespace EDIDManager
                     detailed_timings[i].SetDetailedTiming(ref data, ref address);
                 }
             }
+            else
+                extension_header.SetDetailedTimingOffset(address);
             while(address < 127)
             {
                 data[address] = 0;
@@ -353,7 +355,7 @@ namespace EDIDManager
             }
             public void SetDetailedTimingNumBlocks(int numblocks)
             {
-                data[3] |= (byte)(numblocks & 0xf);
+                data[3] = (byte)((data[3] & 0xF0) | (numblocks & 0xf));
             }
             public void SetIsUnderscans(bool set)
             {
@@ -398,7 +400,7 @@ namespace EDIDManager
                 length = 0;
                 data[0] = 64;
                 data[0] |= (byte)length;
-                SetVideoFormat(1, false, true);
+                SetVideoFormat(0, false, true);
             }
             public Video_Data_Block(byte[] input, int startAt)
             {
@@ -463,8 +465,8 @@ namespace EDIDManager
                 byte[] old = new byte[length + 1];
                 length--;
                 Array.Copy(data, 0, old, 0, index);
-                if (length > index)
-                    Array.Copy(data, index + 1, old, index, length - index);
+                if (length >= index)
+                    Array.Copy(data, index + 1, old, index, length - index + 1);
                 data = new byte[length + 1];
                 Array.Copy(old, 0, data, 0, length + 1);
                 data[0] = (byte)(data[0] & 0xE0);
@@ -472,7 +474,7 @@ namespace EDIDManager
             }
             private void SetFormat(int format, bool native, int index)
             {
-                data[index] = (byte)(format & 0x7F);
+                data[index] = (byte)((format + 1) & 0x7F);
                 if (native) data[index] |= (byte)(0x80);
             }
             private int GetIndexOfFormat(int format)
@@ -726,7 +728,7 @@ namespace EDIDManager
             }
             public string GetPhysicalAddress()
             {
-                if (length < 6) return String.Empty;
+                if (length < 5) return String.Empty;
                 byte a = (byte)((data[4] & 0xF0) >> 4);
                 byte b = (byte)(data[4] & 0x0F);
                 byte c = (byte)((data[5] & 0xF0) >> 4);
@@ -735,7 +737,7 @@ namespace EDIDManager
             }
             public void SetPhysicalAddress(string physAdd)
             {
-                if (length < 6) return;
+                if (length < 5) return;
                 string[] groups = physAdd.Split('.');
 
                 byte a = byte.Parse(groups[0], System.Globalization.NumberStyles.HexNumber);
@@ -748,24 +750,24 @@ namespace EDIDManager
             }
             public byte GetClbSupports()
             {
-                if (length < 7) return 0;
+                if (length < 6) return 0;
                 return data[6];
             }
             public void SetClbSupports(byte clb)
             {
-                if (length < 7) return;
+                if (length < 6) return;
                 data[6] = clb;
             }
             public string GetMaxTDMSClock()
             {
-                if (length < 8) return String.Empty;
+                if (length < 7) return String.Empty;
                 return ((data[7]*5).ToString());
             }
             public void SetMaxTDMSClock(string tdms)
             {
                 try
                 {
-                    if (length < 8) return;
+                    if (length < 7) return;
                     byte workbyte;
                     if (!String.IsNullOrEmpty(tdms))
                         workbyte = (byte)((Int32.Parse(tdms)) / 5);
@@ -777,17 +779,17 @@ namespace EDIDManager
             }
             public bool GetLatencyPresent()
             {
-                if (length < 9) return false;
+                if (length < 8) return false;
                 return ((data[8] & 0x80) == 0x80);
             }
             public bool GetInterlacedLatencyPresent()
             {
-                if (length < 9) return false;
+                if (length < 8) return false;
                 return ((data[8] & 0x40) == 0x40);
             }
             public bool GetHDMIPresent()
             {
-                if (length < 9) return false;
+                if (length < 8) return false;
                 return ((data[8] & 0x20) == 0x20);
             }
             public bool Get3DPresent()
@@ -804,7 +806,7 @@ namespace EDIDManager
                 if (GetLatencyPresent()) c += 2;
                 if (GetInterlacedLatencyPresent()) c += 2;
                 if (length < (c + 1)) return false;
-                return ((data[c] & 0x9F) > 0);
+                return ((data[c] & 0x60) > 0);
             }
             public int GetHDMI_Vic_Len()
             {
@@ -1093,7 +1095,7 @@ namespace EDIDManager
                     mu = new MyUnion();
                     mu.w = (UInt16)(Int32.Parse(horz));
                     data[12] = mu.a;
-                    data[14] = (byte)(mu.b << 4);
+                    data[14] = (byte)((data[14] & 0x0F) | (mu.b << 4));
                 }
                 catch (System.Exception) { }
             }
@@ -1111,7 +1113,7 @@ namespace EDIDManager
                     mu = new MyUnion();
                     mu.w = (UInt16)(Int32.Parse(vertadd));
                     data[13] = mu.a;
-                    data[14] |= (byte)(mu.b);
+                    data[14] = (byte)((data[14] & 0xF0) | mu.b);
                 }
                 catch (System.Exception) { }
             }
@@ -1149,9 +1151,9 @@ namespace EDIDManager
             public void SetInterlaced(bool isInterlaced)
             {
                 if (isInterlaced)
-                    data[17] = 0x80;
+                    data[17] |= 0x80;
                 else
-                    data[17] = 0x00;
+                    data[17] &= 0x7F;
             }
             public int GetStereoViewingSupport()
             {
@@ -1159,7 +1161,7 @@ namespace EDIDManager
                     return 0;
                 else if ((data[17] & 0x60) == 0x20)
                 {
-                    if ((data[17] & 0x10) == 0x00)
+                    if ((data[17] & 0x01) == 0x00)
                         return 1;
                     else
                         return 3;
@@ -1181,6 +1183,7 @@ namespace EDIDManager
             }
             public void SetStereoViewingSupport(int support)
             {
+                data[17] &= 0x9E;
                 switch (support)
                 {
                     case 1: data[17] |= 0x20; break;
@@ -1199,7 +1202,7 @@ namespace EDIDManager
             }
             public void SetSyncSignalDefinitions(byte signal)
             {
-                data[17] |= signal;
+                data[17] = (byte)((data[17] & 0xE1) | signal);
             }
 
 
