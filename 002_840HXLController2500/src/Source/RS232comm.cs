@@ -79,7 +79,7 @@ namespace _840HXL_Controller
 		/// Read command from rs232 port
 		/// </summary>
 		/// <returns>
-		/// Returns received bytes
+		/// Returns received bytes, or null when none wait to be read
 		/// </returns>
 		public byte[] ReadCmdFromComPort()
 		{
