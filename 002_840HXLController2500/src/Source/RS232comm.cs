@@ -83,12 +83,12 @@ namespace _840HXL_Controller
 		/// </returns>
 		public byte[] ReadCmdFromComPort()
 		{
-			byte[] inBytes = new byte[4 + 255 + 1];   /* header, the largest length, CRC */
-			
 			if (comPort.BytesToRead == 0)
 			{
 				return null;							/* an earlier call read this reply already */
 			}
+			byte[] inBytes = new byte[4 + 255 + 1];   /* header, the largest length, CRC */
+			
 			inBytes[0] = (byte)comPort.ReadByte();  /* ACK */
             inBytes[1] = (byte)comPort.ReadByte();  /* Header */
             inBytes[2] = (byte)comPort.ReadByte();  /* Cmd */
