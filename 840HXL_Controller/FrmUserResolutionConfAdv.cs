@@ -110,7 +110,7 @@ namespace _840HXL_Controller
 
         private void fillTextBoxes()
         {
-            for (byte i = 0; i < 18; i++)
+            for (byte i = 0; i < CommandsComposer.DETAILED_TIMING_LENGTH; i++)
             {
                 dictControlsByValues[i].EditText = bytes[i].ToString("X2");
             }
@@ -118,7 +118,7 @@ namespace _840HXL_Controller
 
         private void fillDetailedTimingArray()
         {
-            for (byte i = 0; i < 18; i++)
+            for (byte i = 0; i < CommandsComposer.DETAILED_TIMING_LENGTH; i++)
             {
                 bytes[i] = Convert.ToByte(dictControlsByValues[i].EditText, 16);
             }
