@@ -9,7 +9,7 @@ namespace EDIDManager
     {
 
         [StructLayout(LayoutKind.Explicit)]
-        struct MyUnion
+        struct IntegerBytes
         {
             [FieldOffset(0)]
             public ushort w;
@@ -895,8 +895,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(pixel) / 10);
                     data[0] = mu.a;
                     data[1] = mu.b;
@@ -914,8 +914,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(hav));
                     data[2] = mu.a;
                     data[4] &= (byte)0x0F;
@@ -933,8 +933,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(hblnk));
                     data[3] = mu.a;
                     data[4] &= (byte)0xF0;
@@ -952,8 +952,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(vav));
                     data[5] = mu.a;
                     data[7] &= 0x0F;
@@ -971,8 +971,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(vertBlnk));
                     data[6] = mu.a;
                     data[7] &= 0xF0;
@@ -1015,8 +1015,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(frontp));
                     data[8] = mu.a;
                     data[11] &= 0x3F;
@@ -1034,8 +1034,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(hsyncp));
                     data[9] = mu.a;
                     data[11] &= 0xCF;
@@ -1091,8 +1091,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(horz));
                     data[12] = mu.a;
                     data[14] = (byte)((data[14] & 0x0F) | (mu.b << 4));
@@ -1109,8 +1109,8 @@ namespace EDIDManager
             {
                 try
                 {
-                    MyUnion mu;
-                    mu = new MyUnion();
+                    IntegerBytes mu;
+                    mu = new IntegerBytes();
                     mu.w = (UInt16)(Int32.Parse(vertadd));
                     data[13] = mu.a;
                     data[14] = (byte)((data[14] & 0xF0) | mu.b);
