@@ -487,9 +487,9 @@ namespace EDIDManager
                 return -1;
             }
 
-            public bool IsVideoFormatNative(int index)
+            public bool IsVideoFormatNative(int format)
             {
-                if (natives.Contains(index)) return true;
+                if (natives.Contains(format)) return true;
                 else return false;
             }
 
