@@ -588,7 +588,7 @@ namespace EDIDManager
             }
             public void SetFrequency(int format, byte freqs)
             {
-                data[3 * format + 2] = (byte)freqs;
+                data[3 * format + 2] = freqs;
             }
 
             public byte GetLPCMBitDepth(int format)
@@ -598,7 +598,7 @@ namespace EDIDManager
 
             public void SetLPCMBitDepth(int format, byte bitdepths)
             {
-                data[3 * format + 3] = (byte)bitdepths;
+                data[3 * format + 3] = bitdepths;
             }
             public int GetWMAProfile(int format)
             {
@@ -608,7 +608,7 @@ namespace EDIDManager
             {
                 byte tmp = (byte)(data[3 * format + 3] & 0xF8);
                 tmp |= (byte)(profile);
-                data[3 * format + 3] = (byte)tmp;
+                data[3 * format + 3] = tmp;
             }
             public int GetAudioFormatCode(int format)
             {
@@ -680,7 +680,7 @@ namespace EDIDManager
             }
             public void SetSpeakerData(byte speakers)
             {
-                data[1] = (byte)speakers;
+                data[1] = speakers;
             }
             public void SetSpeakerDataBlock(ref byte[] output, ref int startAt)
             {
@@ -1077,7 +1077,7 @@ namespace EDIDManager
                     data[10] |= (byte)(tmp & 0xF);
                     tmp = (byte)(tmp >> 4);
                     data[11] &= 0xFC;
-                    data[11] |= (byte)(tmp);
+                    data[11] |= tmp;
                 }
                 catch (System.Exception) { }
             }
