@@ -301,13 +301,11 @@ namespace EDIDManager
             }
             public string GetTag()
             {
-                int value = data[0];
                 return data[0].ToString();
             }
             public string GetRevisionNumber()
             {
-                int value = data[1];
-                return value.ToString();
+                return data[1].ToString();
             }
             public bool HasDetailedTiming()
             {
@@ -559,13 +557,11 @@ namespace EDIDManager
             }
             public int GetFormat(int format)
             {
-                int set = data[3 * format + 1] >> 3;
-                return set;
+                return data[3 * format + 1] >> 3;
             }
             public string GetFormatName(int format)
             {
-                int set = data[3 * format + 1] >> 3;
-                return format_names[set];
+                return format_names[data[3 * format + 1] >> 3];
             }
             public int GetNumAudioFormats()
             {
@@ -1119,8 +1115,7 @@ namespace EDIDManager
             }
             public string GetRightHorizontalBorder()
             {
-                UInt16 value = data[15];
-                return value.ToString();
+                return data[15].ToString();
             }
             public void SetRightHorizontalBorder(string rhorz)
             {
@@ -1132,8 +1127,7 @@ namespace EDIDManager
             }
             public string GetTopVerticalBorder()
             {
-                UInt16 value = data[16];
-                return value.ToString();
+                return data[16].ToString();
             }
             public void SetTopVerticalBorder(string vBord)
             {
@@ -1229,8 +1223,7 @@ namespace EDIDManager
                 {
                     check += output[i];
                 }
-                int tmp = (256 - check);
-                data[0] = (byte)tmp;
+                data[0] = (byte)(256 - check);
                 Array.Copy(data, 0, output, 127, 1);
             }
 
