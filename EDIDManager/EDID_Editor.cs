@@ -631,14 +631,14 @@ namespace EDIDManager
 				return String.Format("{0:F4}",result);
 			}
 
-			private static float calcval(ushort greenx)
+			private static float calcval(ushort val)
 			{
 				ushort bit_index = 512;
 				float result = 0;
 				result = 0;
 				for (int i = 1; i < 11; i++)
 				{
-					if ((greenx & bit_index) == bit_index)
+					if ((val & bit_index) == bit_index)
 						result += (float)(1/Math.Pow(2,i));
 					bit_index >>= 1;
 				}
@@ -937,7 +937,7 @@ namespace EDIDManager
 			}
 			public void SetASCIIString(string str)
 			{
-				byte[] b = new byte[13];
+				byte[] bytes = new byte[13];
 				int termAt = str.Length;
 				if (termAt == 0)
 				{
@@ -947,14 +947,14 @@ namespace EDIDManager
 				else
 				{
 					termAt += 5;
-					b = System.Text.Encoding.ASCII.GetBytes(str);
+					bytes = System.Text.Encoding.ASCII.GetBytes(str);
 					for (int i = 5; i <= 17; i++)
 					{
 						if (i == termAt)
 							data[i] = 0xA;
 						else if (i > termAt)
 							data[i] = 0x20;
-						else data[i] = b[i - 5];
+						else data[i] = bytes[i - 5];
 					}
 				}
 			}
@@ -1087,9 +1087,9 @@ namespace EDIDManager
 			{
 				try
 				{
-					int icount = int.Parse(gtfm);
-					data[14] = (byte)icount;
-					data[15] = (byte)(icount >> 8);
+					int ival = int.Parse(gtfm);
+					data[14] = (byte)ival;
+					data[15] = (byte)(ival >> 8);
 				}
 				catch (Exception) {}
 			}
@@ -1316,14 +1316,14 @@ namespace EDIDManager
 			public string GetWhiteX2()
 			{
 				int result = ((data[11] & 12) >> 2) + (data[12] << 2);
-				float result1 = calcXY(result);
-				return String.Format("{0:F6}",result1);
+				float xyresult = calcXY(result);
+				return String.Format("{0:F6}",xyresult);
 			}
 			public string GetWhiteY2()
 			{
 				int result = (data[11] & 3) + (data[13] << 2);
-				float result1 = calcXY(result);
-				return String.Format("{0:F6}",result1);
+				float xyresult = calcXY(result);
+				return String.Format("{0:F6}",xyresult);
 			}
 			public string GetGamma2()
 			{
@@ -1494,41 +1494,41 @@ namespace EDIDManager
 			{
 				return data[7];
 			}
-			public void SetBitDefinitions2(byte et1)
+			public void SetBitDefinitions2(byte et2)
 			{
-				data[7] = et1;
+				data[7] = et2;
 			}
 			public byte GetBitDefinitions3()
 			{
 				return data[8];
 			}
-			public void SetBitDefinitions3(byte et1)
+			public void SetBitDefinitions3(byte et3)
 			{
-				data[8] = et1;
+				data[8] = et3;
 			}
 			public byte GetBitDefinitions4()
 			{
 				return data[9];
 			}
-			public void SetBitDefinitions4(byte et1)
+			public void SetBitDefinitions4(byte et4)
 			{
-				data[9] = et1;
+				data[9] = et4;
 			}
 			public byte GetBitDefinitions5()
 			{
 				return data[10];
 			}
-			public void SetBitDefinitions5(byte et1)
+			public void SetBitDefinitions5(byte et5)
 			{
-				data[10] = et1;
+				data[10] = et5;
 			}
 			public byte GetBitDefinitions6()
 			{
 				return data[11];
 			}
-			public void SetBitDefinitions6(byte et1)
+			public void SetBitDefinitions6(byte et6)
 			{
-				data[11] = et1;
+				data[11] = et6;
 			}
 			public bool IsCVT3DescriptorUsed(int descriptorIndex)
 			{
