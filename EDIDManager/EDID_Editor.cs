@@ -1789,7 +1789,7 @@ namespace EDIDManager
 			public string GetVerticalFrontPorch()
 			{
 				ushort result = (ushort)(data[10] >> 4);
-				result += (ushort)((ushort)((data[11] & 12) << 2));
+				result += (ushort)((data[11] & 12) << 2);
 				return result.ToString();
 			}
 			public void SetVerticalFrontPorch(string vertfporch)
@@ -1823,7 +1823,7 @@ namespace EDIDManager
 			public string GetHorizontalAddressableVideoImageSize()
 			{
 				ushort result = (ushort)data[12];
-				result += (ushort)((ushort)((data[14] >> 4) << 8));
+				result += (ushort)((data[14] >> 4) << 8);
 				return result.ToString();
 			}
 			public void SetHorizontalAddressableVideoImageSize(string horz)
@@ -1833,7 +1833,7 @@ namespace EDIDManager
 					MyUnion u;
 					u = new MyUnion();
 					u.w = (ushort)int.Parse(horz);
-					data[12] = (byte)u.a;
+					data[12] = u.a;
 					data[14] = (byte)(u.b << 4);
 				}
 				catch (Exception) {}
@@ -1852,8 +1852,8 @@ namespace EDIDManager
 					MyUnion u;
 					u = new MyUnion();
 					u.w = (ushort)int.Parse(vertadd);
-					data[13] = (byte)u.a;
-					data[14] |= (byte)(u.b);
+					data[13] = u.a;
+					data[14] |= u.b;
 				}
 				catch (Exception) {}
 			}
