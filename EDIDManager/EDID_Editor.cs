@@ -177,8 +177,7 @@ namespace EDIDManager
 				u.c = data[6];
 				u.b = data[5];
 				u.a = data[4];
-				uint sno = u.l;
-				return sno.ToString();
+				return u.l.ToString();
 			}
 			public string GetWeek()
 			{
@@ -396,8 +395,7 @@ namespace EDIDManager
 			}
 			public string GetAspectRatioPortrait()
 			{
-				float icount = (float)100/(data[2] + 99);
-				return String.Format("{0:F4}",icount);
+				return String.Format("{0:F4}",(float)100/(data[2] + 99));
 			}
 			public string GetGamma()
 			{
@@ -668,8 +666,7 @@ namespace EDIDManager
 			}
 			private byte interweave(byte bit_loc, byte bdata)
 			{
-				byte bloc = bit_loc;
-				switch (bloc)
+				switch (bit_loc)
 				{
 					case 6:
 					{
@@ -875,8 +872,7 @@ namespace EDIDManager
 			public int GetAspectRatio(int stdIndex)
 			{
 				int startAt = (stdIndex - 1) * 2;
-				int result = (data[startAt + 1] & 192) >> 6;
-				return result;
+				return (data[startAt + 1] & 192) >> 6;
 			}
 			public void SetAspectRatio(int stdIndex, int aspectR)
 			{
@@ -1067,8 +1063,7 @@ namespace EDIDManager
 			}
 			public string GetGTF_Cx2()
 			{
-				int result = data[13];
-				return result.ToString();
+				return data[13].ToString();
 			}
 			public void SetGTF_Cx2(string cx2)
 			{
@@ -1080,8 +1075,7 @@ namespace EDIDManager
 			}
 			public string GetGTF_M()
 			{
-				int result = (data[15] << 8) + data[14];
-				return result.ToString();
+				return ((data[15] << 8) + data[14]).ToString();
 			}
 			public void SetGTF_M(string gtfm)
 			{
@@ -1095,8 +1089,7 @@ namespace EDIDManager
 			}
 			public string GetGTF_K()
 			{
-				int result = data[16];
-				return result.ToString();
+				return data[16].ToString();
 			}
 			public void SetGTF_K(string gtfk)
 			{
@@ -1108,8 +1101,7 @@ namespace EDIDManager
 			}
 			public string GetGTF_Jx2()
 			{
-				int result = data[17];
-				return result.ToString();
+				return data[17].ToString();
 			}
 			public void SetGTF_Jx2(string jx2)
 			{
@@ -1173,28 +1165,23 @@ namespace EDIDManager
 			}
 			public bool IsSupported43AR()
 			{
-				int result = data[14];
-				return ((result & 128) == 128) ? true : false;
+				return ((data[14] & 128) == 128) ? true : false;
 			}
 			public bool IsSupported169AR()
 			{
-				int result = data[14];
-				return ((result & 64) == 64) ? true : false;
+				return ((data[14] & 64) == 64) ? true : false;
 			}
 			public bool IsSupported1610AR()
 			{
-				int result = data[14];
-				return ((result & 32) == 32) ? true : false;
+				return ((data[14] & 32) == 32) ? true : false;
 			}
 			public bool IsSupported54AR()
 			{
-				int result = data[14];
-				return ((result & 16) == 16) ? true : false;
+				return ((data[14] & 16) == 16) ? true : false;
 			}
 			public bool IsSupported159AR()
 			{
-				int result = data[14];
-				return ((result & 8) == 8) ? true : false;
+				return ((data[14] & 8) == 8) ? true : false;
 			}
 			public void SetSupportedAR(bool isSupported43AR, bool isSupported169AR, bool isSupported1610AR, bool isSupported54AR, bool isSupported159AR)
 			{
@@ -1212,8 +1199,7 @@ namespace EDIDManager
 			}
 			public int GetPreferredAspectRatio()
 			{
-				int result = data[15] >> 5;
-				return result;
+				return data[15] >> 5;
 			}
 			public void SetPreferredAspectRatio(int prefAR)
 			{
@@ -1221,8 +1207,7 @@ namespace EDIDManager
 			}
 			public bool IsStandardCVTBlankingSupported()
 			{
-				int result = data[15];
-				return ((result & 8) == 8) ? true : false;
+				return ((data[15] & 8) == 8) ? true : false;
 			}
 			public void SetStandardCVTBlankingSupported()
 			{
@@ -1230,8 +1215,7 @@ namespace EDIDManager
 			}
 			public bool IsReducedCVTBlankingSupported()
 			{
-				int result = data[15];
-				return ((result & 0x10) == 0x10) ? true : false;
+				return ((data[15] & 0x10) == 0x10) ? true : false;
 			}
 			public void SetReducedCVTBlankingSupported()
 			{
@@ -1239,23 +1223,19 @@ namespace EDIDManager
 			}
 			public bool IsHorizontalShrink()
 			{
-				int result = data[16];
-				return ((result & 128) == 128) ? true : false;
+				return ((data[16] & 128) == 128) ? true : false;
 			}
 			public bool IsHorizontalStretch()
 			{
-				int result = data[16];
-				return ((result & 64) == 64) ? true : false;
+				return ((data[16] & 64) == 64) ? true : false;
 			}
 			public bool IsVerticalShrink()
 			{
-				int result = data[16];
-				return ((result & 32) == 32) ? true : false;
+				return ((data[16] & 32) == 32) ? true : false;
 			}
 			public bool IsVerticalStretch()
 			{
-				int result = data[16];
-				return ((result & 16) == 16) ? true : false;
+				return ((data[16] & 16) == 16) ? true : false;
 			}
 			public void SetDisplayScalingSupported(byte scale)
 			{
@@ -1263,8 +1243,7 @@ namespace EDIDManager
 			}
 			public string GetPreferredVerticalRefreshRate()
 			{
-				int result = data[17];
-				return result.ToString();
+				return data[17].ToString();
 			}
 			public void SetPreferredVerticalRefreshRate(string prefRR)
 			{
@@ -1283,8 +1262,7 @@ namespace EDIDManager
 			}
 			public string GetWhitePointIndexNumber1()
 			{
-				int result = data[5];
-				return result.ToString();
+				return data[5].ToString();
 			}
 			public string GetWhiteX1()
 			{
@@ -1300,8 +1278,7 @@ namespace EDIDManager
 			}
 			public string GetGamma1()
 			{
-				int result = data[9];
-				float gamma = (float)(result + 100)/100;
+				float gamma = (float)(data[9] + 100)/100;
 				return String.Format("{0:F3}",gamma);
 			}
 			public bool IsWhitePointIndex2Used()
@@ -1310,8 +1287,7 @@ namespace EDIDManager
 			}
 			public string GetWhitePointIndexNumber2()
 			{
-				int result = data[10];
-				return result.ToString();
+				return data[10].ToString();
 			}
 			public string GetWhiteX2()
 			{
@@ -1327,8 +1303,7 @@ namespace EDIDManager
 			}
 			public string GetGamma2()
 			{
-				int result = data[14];
-				float gamma = (float)(result + 100)/100;
+				float gamma = (float)(data[14] + 100)/100;
 				return String.Format("{0:F3}",gamma);
 			}
 			private static ushort XYcalc(float val)
@@ -1371,8 +1346,7 @@ namespace EDIDManager
 						whitex1 = "0.0";
 					ushort val = XYcalc(float.Parse(whitex1));
 					data[7] = (byte)(val >> 2);
-					byte byteval = (byte)((val & 3) << 2);
-					data[6] = byteval;
+					data[6] = (byte)((val & 3) << 2);
 					if (whitey1 == null)
 						whitey1 = "0.0";
 					val = XYcalc(float.Parse(whitey1));
@@ -1394,8 +1368,7 @@ namespace EDIDManager
 						whitex2 = "0.0";
 					val = XYcalc(float.Parse(whitex2));
 					data[12] = (byte)(val >> 2);
-					byteval = (byte)((val & 3) << 2);
-					data[11] = byteval;
+					data[11] = (byte)((val & 3) << 2);
 					if (whitey2 == null)
 						whitey2 = "0.0";
 					val = XYcalc(float.Parse(whitey2));
@@ -1570,8 +1543,7 @@ namespace EDIDManager
 			public int GetPrefferedVerticalRate(int descriptorIndex)
 			{
 				int offset = (descriptorIndex - 1) * 3;
-				int ival = data[8 + offset] >> 5;
-				return ival;
+				return data[8 + offset] >> 5;
 			}
 			public void SetPrefferedVerticalRate(int descriptorIndex, int prefVer)
 			{
@@ -1616,8 +1588,7 @@ namespace EDIDManager
 			public int GetAspectRatio(int stdIndex)
 			{
 				int startAt = ((stdIndex - 9) * 2) + 5;
-				int result = (data[startAt + 1] & 192) >> 6;
-				return result;
+				return (data[startAt + 1] & 192) >> 6;
 			}
 			public string GetRefreshRate(int stdIndex)
 			{
@@ -1859,8 +1830,7 @@ namespace EDIDManager
 			}
 			public string GetRightHorizontalBorder()
 			{
-				ushort result = (ushort)data[15];
-				return result.ToString();
+				return data[15].ToString();
 			}
 			public void SetRightHorizontalBorder(string rhorz)
 			{
@@ -1872,8 +1842,7 @@ namespace EDIDManager
 			}
 			public string GetTopVerticalBorder()
 			{
-				ushort result = (ushort)data[16];
-				return result.ToString();
+				return data[16].ToString();
 			}
 			public void SetTopVerticalBorder(string vBord)
 			{
@@ -1998,8 +1967,7 @@ namespace EDIDManager
 				byte calcsum = 0;
 				for (int i = 0; i < 127; i++)
 					calcsum += output[i];
-				int val = 256 - calcsum;
-				data[0] = (byte)val;
+				data[0] = (byte)(256 - calcsum);
 				Array.Copy(data,0,output,127,1);
 			}				
 			private byte[] data = new byte[1];
