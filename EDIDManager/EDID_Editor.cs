@@ -171,7 +171,7 @@ namespace EDIDManager
 			}
 			public string GetSerialNo()
 			{
-				MyUnion u;
+				IntegerBytes u;
 				u.l = 0;
 				u.d = data[7];
 				u.c = data[6];
@@ -208,8 +208,8 @@ namespace EDIDManager
 				{
 					if (code.Length == 0)
 						code = "0";
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)(int.Parse(code, System.Globalization.NumberStyles.HexNumber));
 					data[2] = u.a;
 					data[3] = u.b;
@@ -220,8 +220,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.l = uint.Parse(number);
 					data[7] = u.d;
 					data[6] = u.c;
@@ -1620,8 +1620,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)((int.Parse(pixel)) / 10);
 					data[0] = u.a;
 					data[1] = u.b;
@@ -1638,8 +1638,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(hav);
 					data[2] = u.a;
 					data[4] = (byte)(u.b << 4);
@@ -1656,8 +1656,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(hblnk);
 					data[3] = u.a;
 					data[4] |= (byte)(u.b & 0xF);
@@ -1674,8 +1674,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(vav);
 					data[5] = u.a;
 					data[7] = (byte)(u.b << 4);
@@ -1692,8 +1692,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(vertBlnk);
 					data[6] = u.a;
 					data[7] |= (byte)(u.b & 0xF);
@@ -1731,8 +1731,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(frontp);
 					data[8] = u.a;
 					data[11] = (byte)(u.b << 6);
@@ -1749,8 +1749,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(hsyncp);
 					data[9] = u.a;
 					data[11] |= (byte)(u.b << 4);
@@ -1801,8 +1801,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(horz);
 					data[12] = u.a;
 					data[14] = (byte)(u.b << 4);
@@ -1820,8 +1820,8 @@ namespace EDIDManager
 			{
 				try
 				{
-					MyUnion u;
-					u = new MyUnion();
+					IntegerBytes u;
+					u = new IntegerBytes();
 					u.w = (ushort)int.Parse(vertadd);
 					data[13] = u.a;
 					data[14] |= u.b;
@@ -1974,7 +1974,7 @@ namespace EDIDManager
 		}
 
 		[StructLayout(LayoutKind.Explicit)]
-		private struct MyUnion
+		private struct IntegerBytes
 		{
 			[FieldOffset(0)]public ushort w;
 			[FieldOffset(0)]public uint l;
