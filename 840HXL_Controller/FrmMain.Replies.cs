@@ -21,13 +21,13 @@ namespace _840HXL_Controller
                 return;
             }
 
-            byte[] array = devCom.ReadCmdFromComPort();
-            if (array == null)
+            byte[] reply = devCom.ReadCmdFromComPort();
+            if (reply == null)
             {
                 return;
             }
 
-            cmdParser.parseInit(array);
+            cmdParser.parseInit(reply);
             while (cmdParser.parseNext())
             {
                 recieveCommand(cmdParser.GetCurrentCommandType());
@@ -107,18 +107,18 @@ namespace _840HXL_Controller
                         {
                             if (Properties.UserResolutionsSettings.Default.Res1Edid != "")
                             {
-                                byte[] array2 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res1Edid.Split(','), s => byte.Parse(s));
-                                byte[] array3 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res2Edid.Split(','), s => byte.Parse(s));
-                                byte[] array4 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res3Edid.Split(','), s => byte.Parse(s));
-                                byte[] array5 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res4Edid.Split(','), s => byte.Parse(s));
-                                byte[] array6 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res5Edid.Split(','), s => byte.Parse(s));
-                                byte[] array7 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res6Edid.Split(','), s => byte.Parse(s));
-                                byte[] array8 = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res7Edid.Split(','), s => byte.Parse(s));
+                                byte[] res1Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res1Edid.Split(','), s => byte.Parse(s));
+                                byte[] res2Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res2Edid.Split(','), s => byte.Parse(s));
+                                byte[] res3Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res3Edid.Split(','), s => byte.Parse(s));
+                                byte[] res4Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res4Edid.Split(','), s => byte.Parse(s));
+                                byte[] res5Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res5Edid.Split(','), s => byte.Parse(s));
+                                byte[] res6Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res6Edid.Split(','), s => byte.Parse(s));
+                                byte[] res7Edid = Array.ConvertAll(Properties.UserResolutionsSettings.Default.Res7Edid.Split(','), s => byte.Parse(s));
 
-                                if (!userDefResBytes[0].SequenceEqual(array2) || !userDefResBytes[1].SequenceEqual(array3)
-                                    || !userDefResBytes[2].SequenceEqual(array4) || !userDefResBytes[3].SequenceEqual(array5)
-                                    || !userDefResBytes[4].SequenceEqual(array6) || !userDefResBytes[5].SequenceEqual(array7)
-                                    || !userDefResBytes[6].SequenceEqual(array8))
+                                if (!userDefResBytes[0].SequenceEqual(res1Edid) || !userDefResBytes[1].SequenceEqual(res2Edid)
+                                    || !userDefResBytes[2].SequenceEqual(res3Edid) || !userDefResBytes[3].SequenceEqual(res4Edid)
+                                    || !userDefResBytes[4].SequenceEqual(res5Edid) || !userDefResBytes[5].SequenceEqual(res6Edid)
+                                    || !userDefResBytes[6].SequenceEqual(res7Edid))
                                 {
                                     timerOutputStatus.Enabled = false;
                                     ConfirmDialog confirmDialog = new ConfirmDialog();
