@@ -92,7 +92,7 @@ namespace _840HXL_Controller
         private void connect()
         {
             //Инициализация массива пользовательских разрешений
-            userDefResBytes = new byte[7][];
+            userDefResBytes = new byte[USER_DEFINED_RESOLUTIONS_COUNT][];
             ConnectionDlg cd = new ConnectionDlg();
             cd.ShowDialog(this);
 

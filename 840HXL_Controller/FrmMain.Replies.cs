@@ -140,7 +140,7 @@ namespace _840HXL_Controller
 
                         CEA_Editor.Detailed_Timing dt = new CEA_Editor.Detailed_Timing(cmdParser.GetCurrentEdidPart().getBytes(), 0);
                         int indexToUpdate = INDEX_USERDEFINED_RES + cmdParser.GetCurrentEdidPart().Index;
-                        dictControls[indexToUpdate].setText(2, getUserDefinedResolutionName(dt));
+                        dictControls[indexToUpdate].setText(LABEL_RES_NAME, getUserDefinedResolutionName(dt));
                         dictControls[indexToUpdate].createBuffer();
                     }
                 }
