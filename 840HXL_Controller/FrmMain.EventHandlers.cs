@@ -402,7 +402,7 @@ namespace _840HXL_Controller
                 byte userResnIndex = (byte)(indexInTableResolutions - 17);
                 //подождем пока ответ НА ЭТУ команду не придет и будут настроены необходимые фоомы(их задает метод showUserResConfDlg)
                 waitForEvent(CommandType.GetDetailedTiming);
-                sendCommand(this.cmdComposer.cmdGetDetailedTiming((byte)userResnIndex), CommandType.GetDetailedTiming);
+                sendCommand(this.cmdComposer.cmdGetDetailedTiming(userResnIndex), CommandType.GetDetailedTiming);
         }
 
         private void showUserResConfDlg(byte settingIndex, byte[] detailedTiming)
@@ -427,7 +427,7 @@ namespace _840HXL_Controller
                     this.sendCommand(this.cmdComposer.cmdSetupDetailedTimingByPredefinedRes(settingIndex, false, this.getProperResolutonValue(frmResConf.SelectedResIndex)), CommandType.SetDetailedTiming);
                 }
                 
-                this.sendCommand(this.cmdComposer.cmdGetDetailedTiming((byte)settingIndex), CommandType.GetDetailedTiming);
+                this.sendCommand(this.cmdComposer.cmdGetDetailedTiming(settingIndex), CommandType.GetDetailedTiming);
             }
             frmResConf.Dispose();
             
