@@ -961,7 +961,7 @@ namespace EDIDManager
 					result += 255;
 				return result.ToString();
 			}
-			public void SetVerticalRates(string minv, string maxv, string minh, string maxh)
+			public void SetRateLimits(string minv, string maxv, string minh, string maxh)
 			{
 				try
 				{

@@ -113,8 +113,8 @@ namespace _840HXL_Controller.Tests
         {
             EDID_Editor.Detailed_Timing limits = new EDID_Editor(MakeEdid()).GetDetailedTiming2();
 
-            limits.SetVerticalRates("50", "300", "30", "300");
-            limits.SetVerticalRates("50", "200", "30", "80");
+            limits.SetRateLimits("50", "300", "30", "300");
+            limits.SetRateLimits("50", "200", "30", "80");
             limits.SetGTF_M("600");
 
             Assert.Equal("200", limits.GetMaxVerticalRate());
