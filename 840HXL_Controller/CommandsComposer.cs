@@ -12,7 +12,7 @@ namespace _840HXL_Controller
         /// <summary>
         /// The output setting changed by cmdSetOutputStatus, with its protocol number.
         /// </summary>
-        public enum OutputStatusOf2 : byte
+        public enum OutputStatusItem : byte
         {
             Resolution = 1,
             Pattern = 2,
@@ -75,7 +75,7 @@ namespace _840HXL_Controller
         /// <summary>
         /// Change one output setting.
         /// </summary>
-        public byte[] cmdSetOutputStatus(OutputStatusOf2 which, byte value)
+        public byte[] cmdSetOutputStatus(OutputStatusItem which, byte value)
         {
             return frame(ADDRESS, CMD_SET_OUTPUT_STATUS, (byte)which, value);
         }

@@ -194,7 +194,7 @@ namespace _840HXL_Controller
                     changeSelectedPattern((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.Pattern, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.Pattern, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -214,7 +214,7 @@ namespace _840HXL_Controller
                     changeSelectedResolution((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.Resolution, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.Resolution, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -233,7 +233,7 @@ namespace _840HXL_Controller
                     changeSelectedSignalMode((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.HdmiDvi, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.HdmiDvi, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -271,7 +271,7 @@ namespace _840HXL_Controller
                     changeSelectedColorSpace((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.ColorSpace, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.ColorSpace, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -290,7 +290,7 @@ namespace _840HXL_Controller
                     changeSelectedColorDepth((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.DeepColor, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.DeepColor, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -309,7 +309,7 @@ namespace _840HXL_Controller
                     changeSelectedAudioSample((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.AudioSample, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.AudioSample, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);
@@ -328,7 +328,7 @@ namespace _840HXL_Controller
                     changeSelectedAudioBitrate((KControls.KToggle)sender);
 
                     //Отправляем соответствующую команду на устройство
-                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.AudioBitRate, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
+                    sendCommand(cmdComposer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.AudioBitRate, this.dictSendParam[(KControls.KToggle)sender]), CommandType.SetOutputStatus);
 
                     //ожидаем ответ
                     waitForEvent(CommandType.SetOutputStatus);

@@ -29,7 +29,7 @@ namespace _840HXL_Controller.Tests
         {
             // 90 + E6 + 02 + 04 + 02 = 0x17E
             Assert.Equal(new byte[] { 0xEB, 0x90, 0xE6, 0x02, 0x04, 0x02, 0x7E },
-                composer.cmdSetOutputStatus(CommandsComposer.OutputStatusOf2.ColorSpace, 0x02));
+                composer.cmdSetOutputStatus(CommandsComposer.OutputStatusItem.ColorSpace, 0x02));
             Assert.Equal(new byte[] { 0xEB, 0x90, 0xE3, 0x01, 0x01, 0x75 }, composer.cmdSetOutputEncDec(0x01));
         }
 
