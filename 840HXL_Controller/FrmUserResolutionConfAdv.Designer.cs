@@ -29,10 +29,10 @@ namespace _840HXL_Controller
         private void InitializeComponent()
         {
             this.panelTiming = new System.Windows.Forms.Panel();
-            this.kEditVerFrequency = new KMain.KControls.KLabel();
-            this.kEditVerTotal = new KMain.KControls.KLabel();
-            this.kEditHorFrequency = new KMain.KControls.KLabel();
-            this.kEditHorTotal = new KMain.KControls.KLabel();
+            this.kLblVerFrequency = new KMain.KControls.KLabel();
+            this.kLblVerTotal = new KMain.KControls.KLabel();
+            this.kLblHorFrequency = new KMain.KControls.KLabel();
+            this.kLblHorTotal = new KMain.KControls.KLabel();
             this.kComboSerrations = new KMain.KControls.KCombo();
             this.kComboDigitalSync = new KMain.KControls.KCombo();
             this.kComboScanType = new KMain.KControls.KCombo();
@@ -114,10 +114,10 @@ namespace _840HXL_Controller
             // panelTiming
             // 
             this.panelTiming.BackColor = System.Drawing.Color.Transparent;
-            this.panelTiming.Controls.Add(this.kEditVerFrequency);
-            this.panelTiming.Controls.Add(this.kEditVerTotal);
-            this.panelTiming.Controls.Add(this.kEditHorFrequency);
-            this.panelTiming.Controls.Add(this.kEditHorTotal);
+            this.panelTiming.Controls.Add(this.kLblVerFrequency);
+            this.panelTiming.Controls.Add(this.kLblVerTotal);
+            this.panelTiming.Controls.Add(this.kLblHorFrequency);
+            this.panelTiming.Controls.Add(this.kLblHorTotal);
             this.panelTiming.Controls.Add(this.kComboSerrations);
             this.panelTiming.Controls.Add(this.kComboDigitalSync);
             this.panelTiming.Controls.Add(this.kComboScanType);
@@ -154,53 +154,53 @@ namespace _840HXL_Controller
             this.panelTiming.Size = new System.Drawing.Size(407, 427);
             this.panelTiming.TabIndex = 12;
             // 
-            // kEditVerFrequency
+            // kLblVerFrequency
             // 
-            this.kEditVerFrequency.BackColor = System.Drawing.Color.White;
-            this.kEditVerFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditVerFrequency.ForeColor = System.Drawing.Color.Black;
-            this.kEditVerFrequency.LabelText = "Freq2";
-            this.kEditVerFrequency.Location = new System.Drawing.Point(277, 270);
-            this.kEditVerFrequency.Name = "kEditVerFrequency";
-            this.kEditVerFrequency.Size = new System.Drawing.Size(76, 19);
-            this.kEditVerFrequency.TabIndex = 43;
-            this.kEditVerFrequency.Vertical = false;
+            this.kLblVerFrequency.BackColor = System.Drawing.Color.White;
+            this.kLblVerFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblVerFrequency.ForeColor = System.Drawing.Color.Black;
+            this.kLblVerFrequency.LabelText = "Freq2";
+            this.kLblVerFrequency.Location = new System.Drawing.Point(277, 270);
+            this.kLblVerFrequency.Name = "kLblVerFrequency";
+            this.kLblVerFrequency.Size = new System.Drawing.Size(76, 19);
+            this.kLblVerFrequency.TabIndex = 43;
+            this.kLblVerFrequency.Vertical = false;
             // 
-            // kEditVerTotal
+            // kLblVerTotal
             // 
-            this.kEditVerTotal.BackColor = System.Drawing.Color.White;
-            this.kEditVerTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditVerTotal.ForeColor = System.Drawing.Color.Black;
-            this.kEditVerTotal.LabelText = "Total Sum";
-            this.kEditVerTotal.Location = new System.Drawing.Point(277, 166);
-            this.kEditVerTotal.Name = "kEditVerTotal";
-            this.kEditVerTotal.Size = new System.Drawing.Size(76, 19);
-            this.kEditVerTotal.TabIndex = 41;
-            this.kEditVerTotal.Vertical = false;
+            this.kLblVerTotal.BackColor = System.Drawing.Color.White;
+            this.kLblVerTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblVerTotal.ForeColor = System.Drawing.Color.Black;
+            this.kLblVerTotal.LabelText = "Total Sum";
+            this.kLblVerTotal.Location = new System.Drawing.Point(277, 166);
+            this.kLblVerTotal.Name = "kLblVerTotal";
+            this.kLblVerTotal.Size = new System.Drawing.Size(76, 19);
+            this.kLblVerTotal.TabIndex = 41;
+            this.kLblVerTotal.Vertical = false;
             // 
-            // kEditHorFrequency
+            // kLblHorFrequency
             // 
-            this.kEditHorFrequency.BackColor = System.Drawing.Color.White;
-            this.kEditHorFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditHorFrequency.ForeColor = System.Drawing.Color.Black;
-            this.kEditHorFrequency.LabelText = "Freq1";
-            this.kEditHorFrequency.Location = new System.Drawing.Point(150, 270);
-            this.kEditHorFrequency.Name = "kEditHorFrequency";
-            this.kEditHorFrequency.Size = new System.Drawing.Size(76, 19);
-            this.kEditHorFrequency.TabIndex = 42;
-            this.kEditHorFrequency.Vertical = false;
+            this.kLblHorFrequency.BackColor = System.Drawing.Color.White;
+            this.kLblHorFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblHorFrequency.ForeColor = System.Drawing.Color.Black;
+            this.kLblHorFrequency.LabelText = "Freq1";
+            this.kLblHorFrequency.Location = new System.Drawing.Point(150, 270);
+            this.kLblHorFrequency.Name = "kLblHorFrequency";
+            this.kLblHorFrequency.Size = new System.Drawing.Size(76, 19);
+            this.kLblHorFrequency.TabIndex = 42;
+            this.kLblHorFrequency.Vertical = false;
             // 
-            // kEditHorTotal
+            // kLblHorTotal
             // 
-            this.kEditHorTotal.BackColor = System.Drawing.Color.White;
-            this.kEditHorTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditHorTotal.ForeColor = System.Drawing.Color.Black;
-            this.kEditHorTotal.LabelText = "Total Sum";
-            this.kEditHorTotal.Location = new System.Drawing.Point(150, 166);
-            this.kEditHorTotal.Name = "kEditHorTotal";
-            this.kEditHorTotal.Size = new System.Drawing.Size(76, 19);
-            this.kEditHorTotal.TabIndex = 40;
-            this.kEditHorTotal.Vertical = false;
+            this.kLblHorTotal.BackColor = System.Drawing.Color.White;
+            this.kLblHorTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblHorTotal.ForeColor = System.Drawing.Color.Black;
+            this.kLblHorTotal.LabelText = "Total Sum";
+            this.kLblHorTotal.Location = new System.Drawing.Point(150, 166);
+            this.kLblHorTotal.Name = "kLblHorTotal";
+            this.kLblHorTotal.Size = new System.Drawing.Size(76, 19);
+            this.kLblHorTotal.TabIndex = 40;
+            this.kLblHorTotal.Vertical = false;
             // 
             // kComboSerrations
             // 
@@ -1338,9 +1338,9 @@ namespace _840HXL_Controller
         private KMain.KControls.KCombo kComboDigitalSync;
         private KMain.KControls.KCombo kComboScanType;
         private KMain.KControls.KCombo kComboVerSyncPolar;
-        private KMain.KControls.KLabel kEditVerFrequency;
-        private KMain.KControls.KLabel kEditVerTotal;
-        private KMain.KControls.KLabel kEditHorFrequency;
-        private KMain.KControls.KLabel kEditHorTotal;
+        private KMain.KControls.KLabel kLblVerFrequency;
+        private KMain.KControls.KLabel kLblVerTotal;
+        private KMain.KControls.KLabel kLblHorFrequency;
+        private KMain.KControls.KLabel kLblHorTotal;
     }
 }

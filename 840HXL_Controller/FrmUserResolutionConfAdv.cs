@@ -131,10 +131,10 @@ namespace _840HXL_Controller
             verRefreshRate = (pixelClock * 1000) / ((horBlank + horActive) * (verBlank + verActive));
             horRefreshRate = (verRefreshRate * verTotal) / 1000;
             kEditPixelClock.EditText = (pixelClock / 1000).ToString();
-            kEditHorTotal.LabelText = (horTotal).ToString();
-            kEditVerTotal.LabelText = verTotal.ToString();
-            kEditHorFrequency.LabelText = horRefreshRate.ToString();
-            kEditVerFrequency.LabelText = verRefreshRate.ToString();
+            kLblHorTotal.LabelText = (horTotal).ToString();
+            kLblVerTotal.LabelText = verTotal.ToString();
+            kLblHorFrequency.LabelText = horRefreshRate.ToString();
+            kLblVerFrequency.LabelText = verRefreshRate.ToString();
         }
 
         private void loadDetailedTimingData()
@@ -157,14 +157,14 @@ namespace _840HXL_Controller
             kEditHorBorder.EditText = horBorder.ToString();
             kEditHorPorch.EditText = horFrontPorch.ToString();
             kEditHorSyncWidth.EditText = horSyncWidth.ToString();
-            kEditHorFrequency.LabelText = horRefreshRate.ToString();
+            kLblHorFrequency.LabelText = horRefreshRate.ToString();
 
             kEditVerActive.EditText = verActive.ToString();
             kEditVerBlank.EditText = verBlank.ToString();
             kEditVerBorder.EditText = verBorder.ToString();
             kEditVerPorch.EditText = verFrontPorch.ToString();
             kEditVerSyncWidth.EditText = verSyncWidth.ToString();
-            kEditVerFrequency.LabelText = verRefreshRate.ToString();
+            kLblVerFrequency.LabelText = verRefreshRate.ToString();
 
             if (detailed_timing.IsInterlaced())
             {
